@@ -324,7 +324,7 @@ namespace DalriDor
                                 break;
                         }
                         // 1 打开设备
-                        u32TempRst = Galralix_ECanToolsDll.OpenDevice((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_Reserved);
+                        u32TempRst = (uint)Galralix_ECanToolsDll.OpenDevice((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_Reserved);
                         if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK )
                         {
                             Send_TipInfor_ToParent("Can工装打开失败！", DalriDor_TipInforType.TipInforType_Error);
@@ -337,7 +337,7 @@ namespace DalriDor
                         }
 
                         // 3 初始化设备
-                        u32TempRst = Galralix_ECanToolsDll.InitCAN((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex, ref ECan_Config_ParamObj);
+                        u32TempRst = (uint)Galralix_ECanToolsDll.InitCAN((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex, ref ECan_Config_ParamObj);
                         if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK)
                         {
                             Send_TipInfor_ToParent("Can工装初始化失败！", DalriDor_TipInforType.TipInforType_Error);
@@ -351,7 +351,7 @@ namespace DalriDor
                         } 
 
                         //4 启动设备
-                        u32TempRst = Galralix_ECanToolsDll.StartCAN((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex);
+                        u32TempRst = (uint)Galralix_ECanToolsDll.StartCAN((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex);
                         if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK)
                         {
                             Send_TipInfor_ToParent("Can工装启用失败！", DalriDor_TipInforType.TipInforType_Error);
@@ -365,7 +365,7 @@ namespace DalriDor
                         }
 
                         //5清除接收缓存
-                        u32TempRst = Galralix_ECanToolsDll.ClearBuffer((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex);
+                        u32TempRst = (uint)Galralix_ECanToolsDll.ClearBuffer((uint)m_DeviceType, (uint)m_DeviceIndex, (uint)m_CanIndex);
                         if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK)
                         {
                             Send_TipInfor_ToParent("通道缓存清除失败！", DalriDor_TipInforType.TipInforType_Error);
@@ -472,7 +472,7 @@ namespace DalriDor
 
                 StopRun_ByThread();
 
-                u32TempRst = Galralix_ECanToolsDll.CloseDevice((uint)m_DeviceType, (uint)m_DeviceIndex);
+                u32TempRst = (uint)Galralix_ECanToolsDll.CloseDevice((uint)m_DeviceType, (uint)m_DeviceIndex);
                 if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK)
                 {
                     Send_TipInfor_ToParent("Can工装关闭失败！", DalriDor_TipInforType.TipInforType_Error);
@@ -664,7 +664,7 @@ namespace DalriDor
         public int GetLastErrorCode()
         {
             uint u32TempRst;
-            u32TempRst = Galralix_ECanToolsDll.ReadErrInfo((uint)m_DeviceType, 0,0, ref m_ECan_ErrorInfo);
+            u32TempRst = (uint)Galralix_ECanToolsDll.ReadErrInfo((uint)m_DeviceType, 0,0, ref m_ECan_ErrorInfo);
             if (u32TempRst != DalriDor_ECanStatus.ECanStatus_OK)
             {
                 m_ErrorCode = DalriDor_ECanStatus.ECanStatus_ReadError;
