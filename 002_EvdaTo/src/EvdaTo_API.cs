@@ -22,6 +22,13 @@ namespace EvdaTo
 
 
 
+        public EvdaTo_API()
+        {
+            m_LoadingDlg = new EvdaTo_LoadingDlg();
+            //定时器先不启动,StopShow 时才开始计时
+            m_TimerDelay = new System.Threading.Timer(new TimerCallback(OnTimerDelay), null, System.Threading.Timeout.Infinite, m_Interval_TimerDelay);
+        }
+
         #region API 导出
         /// <summary>
         /// U1 marshals the bool as a single byte for native callers.

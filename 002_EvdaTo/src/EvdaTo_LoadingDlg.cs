@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace EvdaTo
+{
+    /// <summary>
+    /// The loading screen EvdaTo_API shows on its own thread: a borderless box holding one
+    /// PictureBox with the loading picture.
+    /// </summary>
+    public class EvdaTo_LoadingDlg : Form
+    {
+        private readonly PictureBox m_PictureBox_Loading;
+
+        public EvdaTo_LoadingDlg()
+        {
+            m_PictureBox_Loading = new PictureBox();
+            m_PictureBox_Loading.Dock = DockStyle.Fill;
+            m_PictureBox_Loading.SizeMode = PictureBoxSizeMode.CenterImage;
+            m_PictureBox_Loading.BackColor = Color.White;
+
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ClientSize = new Size(128, 128);
+            this.ShowInTaskbar = false;
+            this.TopMost = true;
+            this.Controls.Add(m_PictureBox_Loading);
+        }
+
+        //设置加载图片,失败时 ErrorMsg 给出原因
+        public bool SetLoadingPicture(string PicFullPath, ref string ErrorMsg)
+        {
+            if (!File.Exists(PicFullPath))
+            {
+                ErrorMsg = "加载图片不存在! Loading Picture Not Found: " + PicFullPath;
+                return false;
+            }
+            try
+            {
+                m_PictureBox_Loading.Image = Image.FromFile(PicFullPath);
+                ErrorMsg = "";
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                ErrorMsg = (ex.Message).ToString();
+                return false;
+            }
+        }
+
+        public PictureBox GetLoadingPictureBox()
+        {
+            return m_PictureBox_Loading;
+        }
+
+        public void SetShowInTaskbar(bool IsShow)
+        {
+            this.ShowInTaskbar = IsShow;
+        }
+
+        public bool GetShowInTaskbar()
+        {
+            return this.ShowInTaskbar;
+        }
+
+        /// <summary>
+        /// Called from the timer's thread: the close is posted to the dialog's own thread. Before
+        /// the dialog has been shown there is nothing to close.
+        /// </summary>
+        public void StopShow()
+        {
+            if (this.IsHandleCreated)
+            {
+                this.BeginInvoke(new MethodInvoker(this.Close));
+            }
+        }
+    }
+}
