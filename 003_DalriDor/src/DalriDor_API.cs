@@ -541,6 +541,54 @@ namespace DalriDor
         }
 
         /// <summary>
+        /// 将 ASCII码来源字符串 转换为 ASCII码 hex数组；（状态返回）
+        /// </summary>
+        /// <param name="DataStr">输入的 ASCII码来源字符串；</param>
+        /// <param name="Result">输出的 转换结果；</param>
+        /// <returns>输出的 ASCII码 hex数组；</returns>
+        public static byte[] ConvertDataStr2AsciiArray(string DataStr, ref bool Result)
+        {
+            return MinoLin_API.GetArrayASCII_FromString(DataStr, ref Result);
+        }
+
+        /// <summary>
+        /// 将 Hex式字符串 {数据如："8C 8C F1"} 转换为 hex数组；（状态返回）
+        /// </summary>
+        /// <param name="DataStr">输入的 Hex字符串源</param>
+        /// <param name="Result">输出的 转换结果；</param>
+        /// <returns>输出的 hex数组</returns>
+        public static byte[] ConvertHexStr2HexArray_H(string DataStr, ref bool Result)
+        {
+            return MinoLin_API.ConvertStrDataToArray(DataStr, ref Result);
+        }
+
+        /// <summary>
+        /// 将 BCD码 数据，从 十进制字符串 转换为BCD数组；（状态返回）
+        /// </summary>
+        /// <param name="DataStr">输入的 BCD码 字符串；</param>
+        /// <param name="Result">输出的 转换结果；</param>
+        /// <returns>输出的 BCD码 （Hex 数组）</returns>
+        public static byte[] ConvertHexStr2BCDArray(string DataStr, ref bool Result)
+        {
+            return MinoLin_API.GetArrayBCD_FromString(DataStr, ref Result);
+        }
+
+        /// <summary>
+        /// 提取字符串中的全部数值 {数据如："x=0.0308g y=0.0583g z=-0.9771g T0=28.30C"}；
+        /// </summary>
+        /// <param name="DataStr">输入的 数据字符串；</param>
+        /// <returns>输出的 数值列表（按出现顺序，标签中的数字也计入，如 T0 的 0）；</returns>
+        public static List<float> GetListFloat_FromStr(string DataStr)
+        {
+            List<float> tem_List = new List<float>();
+            foreach (System.Text.RegularExpressions.Match tem_M in System.Text.RegularExpressions.Regex.Matches(DataStr, @"-?\d+(\.\d+)?"))
+            {
+                tem_List.Add(Convert.ToSingle(tem_M.Value, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            return tem_List;
+        }
+
+        /// <summary>
         /// 将 hex数组 转换为 字符串（编码字符串 Encod）;
         /// </summary>
         /// <param name="ArrayData">输入的 hex数组</param>
@@ -1682,6 +1730,162 @@ namespace DalriDor
         }
 
         /// <summary>
+        /// 判断输入的 数字 字符 范围的合法性；（核心：按 FromBase 进制解析）
+        /// </summary>
+        public static bool IsDataValid_Int(ErrorProvider EProvider, string DataStr, int Min, int Max, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(DataStr, Min, Max, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_Int(ErrorProvider EProvider, string DataStr, int Min, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(DataStr, Min, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_Int(ErrorProvider EProvider, string DataStr, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(DataStr, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 判断输入的 数字 字符 范围的合法性；（核心：按 FromBase 进制解析，两端都包含）
+        /// </summary>
+        public static bool IsDataValid_Int(string DataStr, int Min, int Max, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                int tem_Value;
+                tem_Value = Convert.ToInt32(DataStr.Trim(), FromBase);
+                if (((tem_Value >= Min)
+                            && (tem_Value <= Max)))
+                {
+                    return true;
+                }
+                ErrorStr = string.Concat("数据输入错误：", ValueName, string.Format("数据范围：[{0} ～ {1}]", Min, Max));
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+            }
+            return false;
+        }
+
+        public static bool IsDataValid_Int(string DataStr, int Min, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                int tem_Value;
+                tem_Value = Convert.ToInt32(DataStr.Trim(), FromBase);
+                if ((tem_Value >= Min))
+                {
+                    return true;
+                }
+                ErrorStr = string.Concat("数据输入错误：", ValueName, string.Format("不能小于：{0}", Min));
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+            }
+            return false;
+        }
+
+        public static bool IsDataValid_Int(string DataStr, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                int tem_Value;
+                tem_Value = Convert.ToInt32(DataStr.Trim(), FromBase);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 判断输入的 数字 字符 是否在两个取值范围之一；（核心：按 FromBase 进制解析）
+        /// </summary>
+        public static bool IsDataValid_Int(ErrorProvider EProvider, TextBox TextBoxParam, int Min1, int Max1, int Min2, int Max2, string ValueName, int FromBase)
+        {
+            try
+            {
+                int tem_Value;
+                tem_Value = Convert.ToInt32(TextBoxParam.Text.Trim(), FromBase);
+                if ((((tem_Value >= Min1) && (tem_Value <= Max1))
+                            || ((tem_Value >= Min2) && (tem_Value <= Max2))))
+                {
+                    return true;
+                }
+                SetError(EProvider, TextBoxParam, string.Concat("数据输入错误：", ValueName, string.Format("数据范围：[{0} ～ {1}] 或 [{2} ～ {3}]", Min1, Max1, Min2, Max2)));
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                SetError(EProvider, TextBoxParam, ("数据输入错误：" + ValueName));
+            }
+            return false;
+        }
+
+        public static bool IsDataValid_Int(ErrorProvider EProvider, TextBox TextBoxParam, int Min, int Max, string ValueName, int FromBase)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(TextBoxParam.Text, Min, Max, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, TextBoxParam, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_Int(ErrorProvider EProvider, TextBox TextBoxParam, int Min, string ValueName, int FromBase)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(TextBoxParam.Text, Min, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, TextBoxParam, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_Int(ErrorProvider EProvider, TextBox TextBoxParam, string ValueName, int FromBase)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_Int(TextBoxParam.Text, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, TextBoxParam, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// 函数功能 判断输入的 UInt32的数字 字符 范围的合法性；
         /// </summary>
         /// <param name="EProvider">输入参数 -- 显示的报错 控件区域；</param>
@@ -1760,6 +1964,105 @@ namespace DalriDor
         public static bool IsDataValid_UInt32(string DataStr, string ValueName, ref string ErrorStr)
         {
             return IsDataValid_UInt32(DataStr, ValueName, 10, ref ErrorStr);
+        }
+
+        /// <summary>
+        /// 函数功能 判断输入的 UInt32的数字 字符 范围的合法性；（核心：按 FromBase 进制解析）
+        /// </summary>
+        public static bool IsDataValid_UInt32(ErrorProvider EProvider, string DataStr, int Min, int Max, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_UInt32(DataStr, Min, Max, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_UInt32(ErrorProvider EProvider, string DataStr, int Min, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_UInt32(DataStr, Min, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        public static bool IsDataValid_UInt32(ErrorProvider EProvider, string DataStr, string ValueName, int FromBase, System.Windows.Forms.Control ShowMsgControl)
+        {
+            string tem_Msg = "";
+            if (IsDataValid_UInt32(DataStr, ValueName, FromBase, ref tem_Msg) == false)
+            {
+                SetError(EProvider, ShowMsgControl, tem_Msg);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 函数功能 判断输入的 UInt32的数字 字符 范围的合法性；（核心：按 FromBase 进制解析，两端都包含）
+        /// </summary>
+        public static bool IsDataValid_UInt32(string DataStr, int Min, int Max, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                uint tem_Value;
+                tem_Value = Convert.ToUInt32(DataStr.Trim(), FromBase);
+                if (((tem_Value >= Min)
+                            && (tem_Value <= Max)))
+                {
+                    return true;
+                }
+                ErrorStr = string.Concat("数据输入错误：", ValueName, string.Format("数据范围：[{0} ～ {1}]", Min, Max));
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+            }
+            return false;
+        }
+
+        public static bool IsDataValid_UInt32(string DataStr, int Min, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                uint tem_Value;
+                tem_Value = Convert.ToUInt32(DataStr.Trim(), FromBase);
+                if ((tem_Value >= Min))
+                {
+                    return true;
+                }
+                ErrorStr = string.Concat("数据输入错误：", ValueName, string.Format("不能小于：{0}", Min));
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+            }
+            return false;
+        }
+
+        public static bool IsDataValid_UInt32(string DataStr, string ValueName, int FromBase, ref string ErrorStr)
+        {
+            ErrorStr = "";
+            try
+            {
+                uint tem_Value;
+                tem_Value = Convert.ToUInt32(DataStr.Trim(), FromBase);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(("\r\nError：" + (ex.ToString() + "\r\n")));
+                ErrorStr = ("数据输入错误：" + ValueName);
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -2612,6 +2915,107 @@ namespace DalriDor
         }
 
         /// <summary>
+        /// 函数功能：判断12位产品编号是否满足新格式：12位数字，第2至第6位为特殊格式的日期（YYMDD，月份一位：1～9、A～C）；
+        /// </summary>
+        /// <param name="DataStr">输入参数 -- 输入的字符串；</param>
+        /// <returns>返回值 -- 判断结果； False表示出错；True表示成功；</returns>
+        public static bool IsDataValid_ProID_FormatNew(string DataStr)
+        {
+            DateTime tem_DT = default(DateTime);
+            return (IsDataValid_ProID_FormatNew_RD(DataStr) && GetDateFromProID(DataStr, ref tem_DT));
+        }
+
+        /// <summary>
+        /// 函数功能：判断10位产品编号是否满足旧格式：10位数字，前6位为日期（YYMMDD）；
+        /// </summary>
+        /// <param name="DataStr">输入参数 -- 输入的字符串；</param>
+        /// <returns>返回值 -- 判断结果； False表示出错；True表示成功；</returns>
+        public static bool IsDataValid_ProID_FormatOld(string DataStr)
+        {
+            DateTime tem_DT = default(DateTime);
+            return (IsDataValid_ProID_FormatOld_RD(DataStr) && GetDateFromProID(DataStr, ref tem_DT));
+        }
+
+        /// <summary>
+        /// 函数功能：判断12位产品编号的格式（不检查日期）；---- 干涉模块专用；
+        /// </summary>
+        /// <param name="DataStr">输入参数 -- 输入的字符串；</param>
+        /// <returns>返回值 -- 判断结果； False表示出错；True表示成功；</returns>
+        public static bool IsDataValid_ProID_FormatNew_RD(string DataStr)
+        {
+            if ((DataStr.Length != 12))
+            {
+                return false;
+            }
+            for (int i = 0; (i < DataStr.Length); i++)
+            {
+                // The one-character month (index 3) may also be A, B or C.
+                if ((char.IsDigit(DataStr[i]) == false)
+                            && ((i != 3) || (DataStr[i] < 'A') || (DataStr[i] > 'C')))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 函数功能：判断10位产品编号的格式（不检查日期）；---- 干涉模块专用；
+        /// </summary>
+        /// <param name="DataStr">输入参数 -- 输入的字符串；</param>
+        /// <returns>返回值 -- 判断结果； False表示出错；True表示成功；</returns>
+        public static bool IsDataValid_ProID_FormatOld_RD(string DataStr)
+        {
+            if ((DataStr.Length != 10))
+            {
+                return false;
+            }
+            for (int i = 0; (i < DataStr.Length); i++)
+            {
+                if ((char.IsDigit(DataStr[i]) == false))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 函数功能：从产品ID号 中 获取 日期；10位编号为前6位（YYMMDD），12位编号为第2至第6位（YYMDD）；
+        /// 干涉模块的编号（模块位为9）按2模块的编号读取；
+        /// </summary>
+        /// <param name="ProIDStr">输入参数 -- 输入【产品编号字符串】；</param>
+        /// <param name="DateValue">输出参数 -- 输出日期；</param>
+        /// <returns>返回值 -- 判断结果； False表示出错；True表示成功；</returns>
+        public static bool GetDateFromProID(string ProIDStr, ref DateTime DateValue)
+        {
+            string tem_Str;
+            tem_Str = ProIDStr.Trim();
+            if ((IsProIDStr_Module2(tem_Str) == true))
+            {
+                tem_Str = GetProIDStr_Module1(tem_Str);
+            }
+            try
+            {
+                if ((tem_Str.Length == 10))
+                {
+                    DateValue = new DateTime((2000 + Convert.ToInt32(tem_Str.Substring(0, 2))), Convert.ToInt32(tem_Str.Substring(2, 2)), Convert.ToInt32(tem_Str.Substring(4, 2)));
+                    return true;
+                }
+                if ((tem_Str.Length == 12))
+                {
+                    DateValue = new DateTime((2000 + Convert.ToInt32(tem_Str.Substring(1, 2))), Convert.ToInt32(tem_Str.Substring(3, 1), 16), Convert.ToInt32(tem_Str.Substring(4, 2)));
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                m_Galralix_LastError = ex.Message.ToString();
+            }
+            return false;
+        }
+
+        /// <summary>
         /// 函数功能：换算 从2模块 映射到 干涉模块的【产品编号字符串】；
         /// </summary>
         /// <param name="ProIDStr">输入参数 -- 输入【产品编号字符串】；</param>
@@ -2945,6 +3349,16 @@ namespace DalriDor
             TextBoxParam.Focus();
         }
 
+        /// <summary>
+        /// The error is shown next to the control, and the control is focused so the user can
+        /// retype at once.
+        /// </summary>
+        public static void SetError(ErrorProvider EProvider, System.Windows.Forms.Control ControlItem, string Msg)
+        {
+            EProvider.SetError(ControlItem, Msg);
+            ControlItem.Focus();
+        }
+
         public static void ClearAllError(ErrorProvider EProvider)
         {
             // Removes the error marks from every control on this provider.
@@ -3031,6 +3445,34 @@ namespace DalriDor
             int tem_MsgBoxType;
             tem_MsgBoxType = DalriDor_MsgBoxType.MsgBoxType_Error;
             ShowErrorMsg(ErrorMSG, tem_MsgBoxType, 200);
+        }
+
+        /// <summary>
+        /// Runs once: the timer is stopped and disposed, then the stored message is shown.
+        /// </summary>
+        private static void OnTimer_ShowMsg(object sender, EventArgs e)
+        {
+            System.Windows.Forms.Timer tem_T;
+            tem_T = ((System.Windows.Forms.Timer)(sender));
+            tem_T.Stop();
+            tem_T.Dispose();
+            string tem_Title;
+            if ((m_MsgBoxType_ForTimer == DalriDor_MsgBoxType.MsgBoxType_Error))
+            {
+                tem_Title = "错误信息";
+            }
+            else if ((m_MsgBoxType_ForTimer == DalriDor_MsgBoxType.MsgBoxType_Warning))
+            {
+                tem_Title = "警告信息";
+            }
+            else
+            {
+                tem_Title = "提示信息";
+            }
+            using (DalriDor_MsgBox tem_MsgBox = new DalriDor_MsgBox())
+            {
+                tem_MsgBox.Show(m_Msg_ForTimer, tem_Title);
+            }
         }
 
         /// <summary>
