@@ -170,12 +170,12 @@ namespace Sunny.UI
                 F.FormBorderStyle = FormBorderStyle.FixedDialog;
                 F.StartPosition = Form.ActiveForm != null ? FormStartPosition.CenterParent : FormStartPosition.CenterScreen;
                 FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
-                Button Ok = new Button { Text = UILocalizeHelper.Str("确定", "OK"), DialogResult = DialogResult.OK, BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
+                Button Ok = new Button { Text = UILocalizeHelper.Str("确定", "OK"), DialogResult = DialogResult.OK, AutoSize = true, BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
                 F.AcceptButton = Ok;
                 F.CancelButton = Ok;
                 if (ask)
                 {
-                    Button Cancel = new Button { Text = UILocalizeHelper.Str("取消", "Cancel"), DialogResult = DialogResult.Cancel, BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
+                    Button Cancel = new Button { Text = UILocalizeHelper.Str("取消", "Cancel"), DialogResult = DialogResult.Cancel, AutoSize = true, BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
                     Buttons.Controls.Add(Cancel);
                     F.CancelButton = Cancel;
                 }
