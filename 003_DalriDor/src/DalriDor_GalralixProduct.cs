@@ -252,6 +252,52 @@ namespace DalriDor
             }
         }
 
+        //从解码字符串加载（CalculateDataStr的逆过程）
+        public void LoadDataFromStr(string DataStr)
+        {
+            m_StepStr = DataStr;
+            m_StepStr_UnReplace = DataConvert.GetStr_UnReplace(DataStr);
+
+            // 顺序与CalculateDataStr相同：基本参数、全部通道参数、通道1~8参数
+            List<string> listStr = DalriDor_API.GetListFromStr(m_StepStr_UnReplace, DalriDor_GalralixStr.m_DataStr_SubSection);
+            for (int i = 0; i < listStr.Count; i++)
+            {
+                if (0 == i)
+                {
+                    m_SPI_Basic.LoadDataFromStr(listStr[i]);
+                    m_SectionName = m_SPI_Basic.GetDataValue_ByName(StepParamName.SPN_SectionName);
+                }
+                else if (1 == i)
+                {
+                    LoadParamFromStr(m_AParamASCII_All, m_AParamASCII_All.m_DataTailStr, listStr[i]);
+                }
+                else if (i - 2 < m_List_AParamASCII.Count)
+                {
+                    LoadParamFromStr(m_List_AParamASCII[i - 2], m_List_AParamASCII[i - 2].m_DataTailStr, listStr[i]);
+                }
+            }
+        }
+
+        //解析参数加载：参数名去掉后缀即为字段名（去掉"m_"），值按字段类型转换
+        internal static void LoadParamFromStr(object ParamItem, string DataTailStr, string DataStr)
+        {
+            StepParamItem Item = new StepParamItem();
+            Item.LoadDataFromStr(DataStr);
+            for (int i = 0; i < Item.GetParamCount(); i++)
+            {
+                string Name = Item.m_ListStr_Name[i];
+                if (!Name.EndsWith(DataTailStr))
+                {
+                    continue;
+                }
+                System.Reflection.FieldInfo Field = ParamItem.GetType().GetField("m_" + Name.Substring(0, Name.Length - DataTailStr.Length));
+                if (Field != null)
+                {
+                    Field.SetValue(ParamItem, Convert.ChangeType(Item.m_ListStr_Data[i], Field.FieldType));
+                }
+            }
+        }
+
         public void CalculateDataStr()
         {
             // Each child string is rebuilt first, so the joined result below reflects current
@@ -361,6 +407,32 @@ namespace DalriDor
             for (int i = 0; i < m_List_AParamHex.Count; i++)
             {
                 m_List_AParamHex[i].CopyData(ItemParam.m_List_AParamHex[i]);
+            }
+        }
+
+        //从解码字符串加载（CalculateDataStr的逆过程）
+        public void LoadDataFromStr(string DataStr)
+        {
+            m_StepStr = DataStr;
+            m_StepStr_UnReplace = DataConvert.GetStr_UnReplace(DataStr);
+
+            // 顺序与CalculateDataStr相同：基本参数、全部通道参数、通道1~8参数
+            List<string> listStr = DalriDor_API.GetListFromStr(m_StepStr_UnReplace, DalriDor_GalralixStr.m_DataStr_SubSection);
+            for (int i = 0; i < listStr.Count; i++)
+            {
+                if (0 == i)
+                {
+                    m_SPI_Basic.LoadDataFromStr(listStr[i]);
+                    m_SectionName = m_SPI_Basic.GetDataValue_ByName(StepParamName.SPN_SectionName);
+                }
+                else if (1 == i)
+                {
+                    SectionASCII.LoadParamFromStr(m_AParamHex_All, m_AParamHex_All.m_DataTailStr, listStr[i]);
+                }
+                else if (i - 2 < m_List_AParamHex.Count)
+                {
+                    SectionASCII.LoadParamFromStr(m_List_AParamHex[i - 2], m_List_AParamHex[i - 2].m_DataTailStr, listStr[i]);
+                }
             }
         }
 
