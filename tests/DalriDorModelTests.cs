@@ -115,7 +115,8 @@ public class DalriDorModelTests
 
     static AnalyseParam_Can CanLayout()
     {
-        // X: Int16 bytes 1-2 *0.01; Y: Int16 bytes 3-4 low byte first *0.1; Z: UInt16 bytes 5-6; T: Int16 bytes 7-8 - 40.
+        // X: Int16 bytes 1-2 *0.01; Y: Int16 bytes 3-4 low byte first *0.1;
+        // Z: ByteArray bytes 5-8 weighted 100, 1, 0.01, 0.0001; T: UInt8 byte 8 - 40.
         AnalyseParam_Can Param = new AnalyseParam_Can();
         Param.m_CanDLC = 8;
         Param.m_DataFormatTypeStr_X_All = "Int16";
@@ -124,17 +125,24 @@ public class DalriDorModelTests
         Param.m_DataFormatTypeStr_Y_All = "Int16";
         Param.m_DataAnalysis_Order_Y_All = "21";
         Param.m_Coeff_K_Y = 0.1f;
-        Param.m_DataFormatTypeStr_Z_All = "UInt16";
-        Param.m_DataAnalysis_Order_Z_All = "12";
-        Param.m_DataFormatTypeStr_T_All = "Int16";
-        Param.m_DataAnalysis_Order_T_All = "12";
+        Param.m_DataLength_Z_All = 4;
+        Param.m_DataFormatTypeStr_Z_All = "ByteArray";
+        Param.m_CoeffEnabledType_Z = "(a*A+b*B+c*C+d*D)*k";
+        Param.m_Coeff_A_Z = 100f;
+        Param.m_Coeff_B_Z = 1f;
+        Param.m_Coeff_C_Z = 0.01f;
+        Param.m_Coeff_D_Z = 0.0001f;
+        Param.m_DataIndex_T_All = 8;
+        Param.m_DataLength_T_All = 1;
+        Param.m_DataFormatTypeStr_T_All = "UInt8";
+        Param.m_DataAnalysis_Order_T_All = "1";
         Param.m_Coeff_M_T = -40f;
         return Param;
     }
 
     static ECan_Obj Frame(byte DataLen)
     {
-        return new ECan_Obj { ID = 0x181, TimeStamp = 10, DataLen = DataLen, ArrayData = new byte[] { 0x01, 0x2C, 0x38, 0xFF, 0xFF, 0xFE, 0x00, 0x41 } };
+        return new ECan_Obj { ID = 0x181, TimeStamp = 10, DataLen = DataLen, ArrayData = new byte[] { 0x01, 0x2C, 0x38, 0xFF, 0x01, 0x23, 0x3C, 0x41 } };
     }
 
     [Fact]
@@ -146,7 +154,7 @@ public class DalriDorModelTests
         Assert.False(Data.m_IsDamageData);
         Assert.Equal(3.0f, Data.m_Data_X, 3);
         Assert.Equal(-20.0f, Data.m_Data_Y, 3);
-        Assert.Equal(65534f, Data.m_Data_Z, 3);
+        Assert.Equal(135.6065f, Data.m_Data_Z, 3);
         Assert.Equal(25.0f, Data.m_Data_T, 3);
         Assert.Equal("181", Data.m_CanIDStr_Hex);
     }

@@ -34,7 +34,7 @@ namespace DalriDor
         /// <param name="Result">解析结果，解析失败时返回0</param>
         public float GetFinalData(object DataValue, int DataBitsCount, float[] ArrayCoeff, float Coeff_K, float Coeff_M, string CoeffEnabledType, ref bool Result)
         {
-            // 解析失败
+            // 解析失败（含未知的数据格式）
             if (!Result)
             {
                 return 0;
@@ -53,11 +53,6 @@ namespace DalriDor
             else if (DataBitsCount == MinoLin_API.DataBitsCount_ByteArray)
             {
                 Data = WelmeVio_API.GetGalralix_Double_CalculatedData(CoeffEnabledType, DataValue, 2, ArrayCoeff, Coeff_K, ref Result);
-            }
-            else if (DataBitsCount == MinoLin_API.DataBitsCount_Error)
-            {
-                Result = false;
-                return 0;
             }
             else
             {
