@@ -394,7 +394,7 @@ namespace Cat1Config
         {
             if (TP_SpecialParam.Parent == null)
             {
-                Dlg_Login dlg = new Dlg_Login();
+                DalriDor_LoginDLg dlg = new DalriDor_LoginDLg();
                 DialogResult dr = dlg.ShowDialog();
                 if (dr == DialogResult.OK)
                 {

@@ -2,6 +2,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Sunny.UI;
+using DalriDor;
 
 namespace Cat1Config
 {
@@ -19,7 +20,7 @@ namespace Cat1Config
             if (m_CParam.LanguageType == DataStruct.Language_CH)// 简体中文
             {
                 UILocalizeHelper.SetCH();
-                DalriDor_SunnyUI.LoadTipStr(DalriDor.Necly_LanguageType.Language_CH);
+                DalriDor_SunnyUI.LoadTipStr(DalriDor.Galralix_LanguageType.Language_CH);
                 m_LanParam.SetLanguageType(DataStruct.Language_CH);
                 // The tooltip names the other language, because the button switches to it. The
                 // English branch sets the opposite tip.
@@ -61,7 +62,7 @@ namespace Cat1Config
             else// 英语。不是简体中文，就认为其它文字也默认英语
             {
                 UILocalizeHelper.SetEN();
-                DalriDor_SunnyUI.LoadTipStr(DalriDor.Necly_LanguageType.Language_EN);
+                DalriDor_SunnyUI.LoadTipStr(DalriDor.Galralix_LanguageType.Language_EN);
                 m_LanParam.SetLanguageType(DataStruct.Language_EN);
                 uiToolTip1.SetToolTip(USBtnLanguage, m_LanParam.m_Tips_SwitchCH_ByBtn);
 
@@ -402,12 +403,12 @@ namespace Cat1Config
 
             int selectedIndex_CbBFeedback = 0;
             selectedIndex_CbBFeedback = CbBFeedback.SelectedIndex;
-            DalriDor_SunnyUI.LoadCbBItem(CbBFeedback, new string[] { m_LanParam.m_Item_ModulePower_On, m_LanParam.m_Item_ModulePower_Off });
+            DalriDor_SunnyUI.LoadCbBItem(CbBFeedback, new string[] { m_LanParam.m_Item_Feedback_On, m_LanParam.m_Item_Feedback_Off });
             CbBFeedback.SelectedIndex = selectedIndex_CbBFeedback;
 
             int selectedIndex_CbBModulePower = 0;
             selectedIndex_CbBModulePower = CbBModulePower.SelectedIndex;
-            DalriDor_SunnyUI.LoadCbBItem(CbBModulePower, new string[] { m_LanParam.m_Item_Feedback_On, m_LanParam.m_Item_Feedback_Off });
+            DalriDor_SunnyUI.LoadCbBItem(CbBModulePower, new string[] { m_LanParam.m_Item_ModulePower_On, m_LanParam.m_Item_ModulePower_Off });
             CbBModulePower.SelectedIndex = selectedIndex_CbBModulePower;
         }
 

@@ -2,6 +2,7 @@ using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DalriDor;
 
 namespace Cat1Config
 {
@@ -26,16 +27,16 @@ namespace Cat1Config
                     SaveAndShowDataStr(m_LanParam.m_Tips_SP_Connecting, true);
                     m_CParam.PortName = this.CbBPortName.SelectedItem.ToString();
                     m_CParam.Baudrate = this.CbBBaudrate.SelectedItem.ToString();
-                    m_Galralix_SThread.SetParam(this.CbBPortName.SelectedItem.ToString(), Convert.ToInt32(this.CbBBaudrate.SelectedItem.ToString()));
-                    if (m_Galralix_SThread.OpenSerialPort())
+                    m_Necly_SThread.SetParam(this.CbBPortName.SelectedItem.ToString(), Convert.ToInt32(this.CbBBaudrate.SelectedItem.ToString()));
+                    if (m_Necly_SThread.OpenSerialPort())
                     {
-                        m_Galralix_SThread.StartRun();
+                        m_Necly_SThread.StartRun();
                         m_IsPortOpened_SP = true;
                         this.CbBPortName.Enabled = false;
                         this.CbBBaudrate.Enabled = false;
                         this.BtnRefresh_PortNameList.Enabled = false;
                         this.BtnConnect.Text = m_LanParam.m_BtnDisConnect_ConnectParam;
-                        SaveAndShowDataStr(string.Format(m_LanParam.m_Tips_SP_Connect_OK, m_Galralix_SThread.GetSerialPort().BaudRate), DalriDor.DalriDor_MsgStrType.MsgStrType_Warning, true);
+                        SaveAndShowDataStr(string.Format(m_LanParam.m_Tips_SP_Connect_OK, m_Necly_SThread.GetSerialPort().BaudRate), DalriDor.DalriDor_MsgStrType.MsgStrType_Warning, true);
                         m_List_ProData.Clear();
                         // On a reconnect the read thread is still running, so the receive buffer
                         // and its indices are kept as they are.
@@ -56,7 +57,7 @@ namespace Cat1Config
                     }
                     else
                     {
-                        SaveAndShowDataStr(string.Format(m_LanParam.m_Tips_SP_Connect_Fail, m_Galralix_SThread.GetSerialPort().BaudRate) + m_Galralix_SThread.GetLastError(), DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
+                        SaveAndShowDataStr(string.Format(m_LanParam.m_Tips_SP_Connect_Fail, m_Necly_SThread.GetSerialPort().BaudRate) + m_Necly_SThread.GetLastError(), DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
                         SaveAndShowDataStr("\r\n", DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
                         return;
                     }
@@ -78,8 +79,8 @@ namespace Cat1Config
             try
             {
                 // The serial thread is stopped before the port is closed.
-                m_Galralix_SThread.StopRun();
-                if (m_Galralix_SThread.CloseSerialPort())
+                m_Necly_SThread.StopRun();
+                if (m_Necly_SThread.CloseSerialPort())
                 {
                     m_IsPortOpened_SP = false;
                     this.CbBPortName.Enabled = true;
@@ -100,7 +101,7 @@ namespace Cat1Config
                 }
                 else
                 {
-                    SaveAndShowDataStr(m_LanParam.m_Tips_SP_DisConnect_Fail + m_Galralix_SThread.GetLastError(), DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
+                    SaveAndShowDataStr(m_LanParam.m_Tips_SP_DisConnect_Fail + m_Necly_SThread.GetLastError(), DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
                     SaveAndShowDataStr("\r\n", DalriDor.DalriDor_MsgStrType.MsgStrType_Error, true);
                 }
             }
@@ -217,7 +218,7 @@ namespace Cat1Config
                 // Hex input that parses to zero bytes is reported instead of being sent.
                 if (array.Length != 0)
                 {
-                    m_Galralix_SThread.SendCMD_ByCurrentThread(array);
+                    m_Necly_SThread.SendCMD_ByCurrentThread(array);
                     return;
                 }
                 SaveAndShowDataStr(m_LanParam.m_Tips_Cmd_DataLengthZero, DalriDor.DalriDor_MsgStrType.MsgStrType_Error);
@@ -229,7 +230,7 @@ namespace Cat1Config
                 // Enter option appended CRLF.
                 if (text.Trim().Length > 0)
                 {
-                    m_Galralix_SThread.SendCMD_ByCurrentThread(text);
+                    m_Necly_SThread.SendCMD_ByCurrentThread(text);
                     return;
                 }
                 SaveAndShowDataStr(m_LanParam.m_Tips_Cmd_DataLengthZero, DalriDor.DalriDor_MsgStrType.MsgStrType_Error);
@@ -241,7 +242,7 @@ namespace Cat1Config
         {
             // Data is ignored unless it comes from the port currently in use and the connection is
             // marked open.
-            if (PortName == m_Galralix_SThread.GetSerialPort().PortName && m_IsPortOpened_SP)
+            if (PortName == m_Necly_SThread.GetSerialPort().PortName && m_IsPortOpened_SP)
             {
                 ProcessData_SP(DataStr, ArrayData);
             }
@@ -249,7 +250,7 @@ namespace Cat1Config
         private void OnEventHandler_DataSend_SThread(string PortName, string DataStr, byte[] ArrayData)
         {
             // Sent data is echoed only while no acknowledgement check is pending.
-            if (PortName == this.m_Galralix_SThread.GetSerialPort().PortName && m_AckCheckType == 0)
+            if (PortName == this.m_Necly_SThread.GetSerialPort().PortName && m_AckCheckType == 0)
             {
                 SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Send + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Send, 2);
             }

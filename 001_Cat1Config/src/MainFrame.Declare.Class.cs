@@ -12,6 +12,11 @@ using DalriDor;
 
 namespace Cat1Config
 {
+    /// <summary>
+    /// 设置定时任务是否启动
+    /// </summary>
+    public delegate void Event_SetTimerStatus(System.Windows.Forms.Timer TimerParam, bool Enabled);
+
     public partial class MainFrame : UIForm
     {
         #region 类常量定义
