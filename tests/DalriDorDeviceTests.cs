@@ -35,7 +35,7 @@ public class DalriDorDeviceTests
             {
                 Can.StartRun();
                 Can.SendCMD(0x1A5, 0, 1, new byte[] { 0x11, 0x22, 0x33 });
-                Assert.True(PumpUntil(() => Count == 1, 3000));
+                Assert.True(PumpUntil(() => Count == 1 && SendStatus != -1, 3000));
                 Assert.Equal(true, Running);
                 Assert.Equal(DalriDor_ECanStatus.ECanStatus_OK, SendStatus);
                 Assert.Equal(0x1A5u, Received.ID);
