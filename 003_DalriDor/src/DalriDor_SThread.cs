@@ -112,7 +112,7 @@ namespace DalriDor
             }//try块检查异常
             catch (System.Exception x)//处理异常
             {
-                m_Galralix_LastError = x.Message.ToString();
+                System.Diagnostics.Debug.WriteLine(x.ToString());
             }//处理异常
 
         }//向客户端发送信息
@@ -137,7 +137,7 @@ namespace DalriDor
             }//try块检查异常
             catch (System.Exception x)//处理异常
             {
-                m_Galralix_LastError = x.Message.ToString();
+                System.Diagnostics.Debug.WriteLine(x.ToString());
             }//处理异常
 
         }//向客户端发送状态
@@ -162,7 +162,7 @@ namespace DalriDor
             }//try块检查异常
             catch (System.Exception x)//处理异常
             {
-                m_Galralix_LastError = x.Message.ToString();
+                System.Diagnostics.Debug.WriteLine(x.ToString());
             }//处理异常
 
         }//向客户端发送消息
@@ -187,7 +187,7 @@ namespace DalriDor
             }//try块检查异常
             catch (System.Exception x)//处理异常
             {
-                m_Galralix_LastError = x.Message.ToString();
+                System.Diagnostics.Debug.WriteLine(x.ToString());
             }//处理异常
 
         }//向客户端发送消息
