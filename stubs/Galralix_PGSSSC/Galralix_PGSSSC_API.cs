@@ -4,6 +4,7 @@
 // QueryData answers the login's query: the named table's rows meeting a where-clause of
 // "Convert(Nvarchar(MAX),Column) = 'value'" terms joined by And (a quote in a value doubled).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -63,7 +64,7 @@ namespace Galralix_PGSSSC
             int where = SqlStr.IndexOf(" where ", StringComparison.OrdinalIgnoreCase);
             string clause = where < 0 ? "" : SqlStr.Substring(where + 7);
             int pos = 0;
-            var terms = new System.Collections.Generic.List<string[]>();
+            List<string[]> terms = new List<string[]>();
             for (Match m = m_Term.Match(clause); m.Success; m = m.NextMatch())
             {
                 if (!source.Columns.Contains(m.Groups[1].Value))
