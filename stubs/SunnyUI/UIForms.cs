@@ -16,9 +16,68 @@ namespace Sunny.UI
     [System.Flags]
     public enum UICornerRadiusSides { None = 0 }
 
-    /// <summary>A WinForms form whose title and frame style properties hold their values.</summary>
+    /// <summary>
+    /// A borderless form that paints its own title bar, TitleHeight high, as SunnyUI's forms do: Text in TitleFont and
+    /// TitleForeColor on TitleColor (the style colour when unset) and a close box at the right; dragging the bar moves
+    /// the form. The forms keep their controls below it with their top padding.
+    /// </summary>
     public class UIForm : Form
     {
+        private Point m_MouseDown;
+
+        public UIForm()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            TitleHeight = 35;
+        }
+
+        private Rectangle CloseBox { get { return new Rectangle(Width - TitleHeight, 0, TitleHeight, TitleHeight); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Color Back = TitleColor.IsEmpty ? UIMessageForm.StyleColor(Style) : TitleColor;
+            using (SolidBrush B = new SolidBrush(Back))
+            {
+                e.Graphics.FillRectangle(B, 0, 0, Width, TitleHeight);
+            }
+            Color Fore = TitleForeColor.IsEmpty ? Color.White : TitleForeColor;
+            TextFormatFlags Flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine;
+            TextRenderer.DrawText(e.Graphics, Text, TitleFont ?? Font, new Rectangle(8, 0, Width - 8 - TitleHeight, TitleHeight), Fore,
+                Flags | (TextAlignment == StringAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
+            TextRenderer.DrawText(e.Graphics, "\u00D7", TitleFont ?? Font, CloseBox, Fore, Flags | TextFormatFlags.HorizontalCenter);
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate(new Rectangle(0, 0, Width, TitleHeight));
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            m_MouseDown = e.Location;
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (e.Button == MouseButtons.Left && m_MouseDown.Y < TitleHeight && !CloseBox.Contains(m_MouseDown))
+            {
+                Location += new Size(e.X - m_MouseDown.X, e.Y - m_MouseDown.Y);
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Left && CloseBox.Contains(e.Location) && CloseBox.Contains(m_MouseDown))
+            {
+                Close();
+            }
+        }
+
         public bool ExtendBox { get; set; }
         public Color RectColor { get; set; }
         public bool ShowRadius { get; set; }

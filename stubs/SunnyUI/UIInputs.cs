@@ -115,7 +115,8 @@ namespace Sunny.UI
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnPaint(e);
+            // A vertical line is too narrow for its caption, which would show as broken glyphs.
+            if (Direction == LineDirection.Horizontal) base.OnPaint(e);
             using (Pen P = new Pen(LineColor) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dot })
             {
                 if (Direction == LineDirection.Vertical)
