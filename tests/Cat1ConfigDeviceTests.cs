@@ -19,16 +19,18 @@ public sealed class Cat1Window : IDisposable
     public readonly string Port = "/dev/ttyUSB" + new Random().Next(1000, 1000000);
     public readonly List<string> Received = new List<string>();
     public MainFrame Form;
+    readonly string m_DevTty;
     readonly Process m_Socat, m_Device;
     readonly Thread m_Ui;
 
     public Cat1Window()
     {
         File.Delete(Ini);
-        string Dir = AppDomain.CurrentDomain.BaseDirectory, DevTty = "/tmp/cat1dev" + Port.Substring(11);
-        m_Socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={DevTty} pty,raw,echo=0,link={Port}") { UseShellExecute = false });
-        WaitFor(() => File.Exists(DevTty) && File.Exists(Port), 5000);
-        m_Device = new Process { StartInfo = new ProcessStartInfo("mono", Path.Combine(Dir, "Cat1Device.exe") + " " + DevTty) { UseShellExecute = false, RedirectStandardOutput = true } };
+        string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        m_DevTty = "/tmp/cat1dev" + Port.Substring(11);
+        m_Socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={m_DevTty} pty,raw,echo=0,link={Port}") { UseShellExecute = false });
+        WaitFor(() => File.Exists(m_DevTty) && File.Exists(Port), 5000);
+        m_Device = new Process { StartInfo = new ProcessStartInfo("mono", Path.Combine(Dir, "Cat1Device.exe") + " " + m_DevTty) { UseShellExecute = false, RedirectStandardOutput = true } };
         m_Device.OutputDataReceived += (s, e) => { if (e.Data != null) lock (Received) Received.Add(e.Data.Substring(3)); };
         m_Device.Start();
         m_Device.BeginOutputReadLine();
@@ -105,7 +107,7 @@ public sealed class Cat1Window : IDisposable
             m_Ui.Join(10000);
         }
         foreach (var P in new[] { m_Device, m_Socat }) { try { P.Kill(); P.WaitForExit(5000); } catch (Exception) { } }
-        File.Delete(Ini);
+        foreach (var F in new[] { Ini, Port, m_DevTty }) File.Delete(F);
     }
 }
 

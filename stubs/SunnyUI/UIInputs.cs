@@ -134,6 +134,7 @@ namespace Sunny.UI
     /// <summary>A round user picture: a filled circle of AvatarSize in the fore colour.</summary>
     public class UIAvatar : Control
     {
+        public UIAvatar() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public int AvatarSize { get; set; } = 60;
         public UIStyle Style { get; set; }
         public int SymbolSize { get; set; }
