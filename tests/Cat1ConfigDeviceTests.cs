@@ -67,7 +67,7 @@ public sealed class Cat1Window : IDisposable
         if (Async) Form.BeginInvoke(A); else Ui(A);
     }
 
-    /// <summary>Waits for the next modal dialog of the type named (a question when null) and hands it to Answer on the UI thread.</summary>
+    /// <summary>Waits for the next modal dialog of the type named (by default a question) and hands it to Answer on the UI thread.</summary>
     public bool AnswerDialog(Action<Form> Answer, string Type = "UIMessageForm")
     {
         Form Dlg = null;
@@ -277,7 +277,7 @@ public class Cat1ConfigDeviceTests : IClassFixture<Cat1Window>
         Assert.NotEqual("", W.Ui(() => W.Get<ErrorProvider>("errorProvider1").GetError(W.C(Field))));
         Thread.Sleep(700);
         Assert.DoesNotContain(W.Tip("m_Tips_Cmd_Sending"), L + W.Log);
-        Assert.Empty(W.ReceivedSince(From).Where(c => !c.StartsWith("x=")));
+        Assert.Empty(W.ReceivedSince(From));
     }
 
     [Fact]
