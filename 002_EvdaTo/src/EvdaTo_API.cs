@@ -60,6 +60,9 @@ namespace EvdaTo
             }
             try
             {
+                //关闭定时
+                m_TimerDelay.Change(System.Threading.Timeout.Infinite, m_Interval_TimerDelay);
+                m_IsThreadExited=false;
                 //启动线程
                 Thread tread = new Thread(new ThreadStart(OnThreadWaiting));
                 tread.Start();
@@ -154,9 +157,6 @@ namespace EvdaTo
         //线程等待函数1----阻塞模式
         private void OnThreadWaiting()
         {
-            //关闭定时
-            m_TimerDelay.Change(System.Threading.Timeout.Infinite, m_Interval_TimerDelay);
-            m_IsThreadExited=false;
             //显示Dialog
             try
             {
