@@ -12,6 +12,7 @@ namespace EvdaTo
     public class EvdaTo_LoadingDlg : Form
     {
         private readonly PictureBox m_PictureBox_Loading;
+        private volatile bool m_IsStopRequested = false;//已请求关闭
 
         public EvdaTo_LoadingDlg()
         {
@@ -65,15 +66,31 @@ namespace EvdaTo
         }
 
         /// <summary>
-        /// Called from the timer's thread: the close is posted to the dialog's own thread. Before
-        /// the dialog has been shown there is nothing to close.
+        /// Called from the timer's thread: the close is posted to the dialog's own thread. A request
+        /// that comes before the dialog is shown closes it as soon as it shows.
         /// </summary>
         public void StopShow()
         {
+            m_IsStopRequested = true;
             if (this.IsHandleCreated)
             {
                 this.BeginInvoke(new MethodInvoker(this.Close));
             }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (m_IsStopRequested)
+            {
+                this.Close();
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            m_IsStopRequested = false;
+            base.OnFormClosed(e);
         }
     }
 }
