@@ -94,95 +94,44 @@ namespace DalriDor
         //============================================================
         public void Send_TipInfor_ToParent(string TipInforStr, int TipInforType)
         {
-            if (m_SThread_TipInforEventHandler == null)
-            {
-                return;
-            }//未设置
-
-            try
-            {
-                if (m_Owner != null)
-                {
-                    m_Owner.BeginInvoke(m_SThread_TipInforEventHandler, m_SerialPort.PortName, TipInforStr, TipInforType);
-                }//在所属窗体线程中通知
-                else
-                {
-                    m_SThread_TipInforEventHandler(m_SerialPort.PortName, TipInforStr, TipInforType);
-                }//直接通知
-            }//try块检查异常
-            catch (System.Exception x)//处理异常
-            {
-                System.Diagnostics.Debug.WriteLine(x.ToString());
-            }//处理异常
-
+            Send_ToParent(m_SThread_TipInforEventHandler, TipInforStr, TipInforType);
         }//向客户端发送信息
         //============================================================
         public void Send_StatusChanged_ToParent(bool ThreadStatus)
         {
-            if (m_SThread_StatusChangedEventHandler == null)
-            {
-                return;
-            }//未设置
-
-            try
-            {
-                if (m_Owner != null)
-                {
-                    m_Owner.BeginInvoke(m_SThread_StatusChangedEventHandler, m_SerialPort.PortName, ThreadStatus);
-                }//在所属窗体线程中通知
-                else
-                {
-                    m_SThread_StatusChangedEventHandler(m_SerialPort.PortName, ThreadStatus);
-                }//直接通知
-            }//try块检查异常
-            catch (System.Exception x)//处理异常
-            {
-                System.Diagnostics.Debug.WriteLine(x.ToString());
-            }//处理异常
-
+            Send_ToParent(m_SThread_StatusChangedEventHandler, ThreadStatus);
         }//向客户端发送状态
         //============================================================
         public void Send_SendData_ToParent(string DataStr, byte[] ArrayData)
         {
-            if (m_SThread_DataSendEventHandler == null)
-            {
-                return;
-            }//未设置
-
-            try
-            {
-                if (m_Owner != null)
-                {
-                    m_Owner.BeginInvoke(m_SThread_DataSendEventHandler, m_SerialPort.PortName, DataStr, ArrayData);
-                }//在所属窗体线程中通知
-                else
-                {
-                    m_SThread_DataSendEventHandler(m_SerialPort.PortName, DataStr, ArrayData);
-                }//直接通知
-            }//try块检查异常
-            catch (System.Exception x)//处理异常
-            {
-                System.Diagnostics.Debug.WriteLine(x.ToString());
-            }//处理异常
-
+            Send_ToParent(m_SThread_DataSendEventHandler, DataStr, ArrayData);
         }//向客户端发送消息
         //============================================================
         public void Send_ReceviedData_ToParent(string DataStr, byte[] ArrayData)
         {
-            if (m_SThread_DataRecievedEventHandler == null)
+            Send_ToParent(m_SThread_DataRecievedEventHandler, DataStr, ArrayData);
+        }//向客户端发送消息
+        //============================================================
+        // 串口名在前，其后为通知内容；有所属窗体时在其线程中通知 (BeginInvoke)，否则直接通知
+        private void Send_ToParent(Delegate EventHandler, params object[] Args)
+        {
+            if (EventHandler == null)
             {
                 return;
             }//未设置
 
             try
             {
+                object[] ArrayArgs = new object[Args.Length + 1];
+                ArrayArgs[0] = m_SerialPort.PortName;
+                Args.CopyTo(ArrayArgs, 1);
                 if (m_Owner != null)
                 {
-                    m_Owner.BeginInvoke(m_SThread_DataRecievedEventHandler, m_SerialPort.PortName, DataStr, ArrayData);
+                    m_Owner.BeginInvoke(EventHandler, ArrayArgs);
                 }//在所属窗体线程中通知
                 else
                 {
-                    m_SThread_DataRecievedEventHandler(m_SerialPort.PortName, DataStr, ArrayData);
+                    EventHandler.DynamicInvoke(ArrayArgs);
                 }//直接通知
             }//try块检查异常
             catch (System.Exception x)//处理异常
@@ -190,7 +139,7 @@ namespace DalriDor
                 System.Diagnostics.Debug.WriteLine(x.ToString());
             }//处理异常
 
-        }//向客户端发送消息
+        }//向所属窗体通知
         //============================================================
     }//类SThread 结束
 }//命名空间结束
