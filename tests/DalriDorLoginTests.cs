@@ -56,10 +56,12 @@ public class DalriDorLoginTests : IDisposable
     }
 
     // Opens the dialog, types the pair, clicks Login; when another window shows `expect`, records its text, closes it
-    // and clicks Cancel. Returns what ShowDialog returns.
+    // as a user does, once the loading screen is due to close (5 s after the login's StopShow), and clicks Cancel.
+    // Returns what ShowDialog returns.
     private static DialogResult Login(DalriDor_LoginDLg dlg, string name, string password, string expect, out string seen)
     {
         string found = null;
+        Form answer = null;
         DateTime start = DateTime.Now;
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
@@ -69,12 +71,18 @@ public class DalriDorLoginTests : IDisposable
                 if (found == null && expect != null && form != dlg && !form.InvokeRequired && AllText(form).Contains(expect))
                 {
                     found = AllText(form);
-                    form.Close();
+                    answer = form;
+                    start = DateTime.Now;
                     return;
                 }
             }
+            if (answer != null && (DateTime.Now - start).TotalSeconds > 6)
+            {
+                answer.Close();
+                answer = null;
+            }
             // Clicked again each tick: the loading screen keeps the dialog disabled for a while after a failed login.
-            if (found != null || (DateTime.Now - start).TotalSeconds > 20)
+            if ((found != null && answer == null) || (DateTime.Now - start).TotalSeconds > 20)
             {
                 ((IButtonControl)Field<Control>(dlg, "UBtnCancel")).PerformClick();
             }

@@ -67,14 +67,16 @@ namespace EvdaTo
 
         /// <summary>
         /// Called from the timer's thread: the close is posted to the dialog's own thread. A request
-        /// that comes before the dialog is shown closes it as soon as it shows.
+        /// that comes before the dialog is shown closes it as soon as it shows. It ends the modal loop
+        /// through DialogResult, since a Close is ignored while a modal box on another thread keeps
+        /// this one disabled.
         /// </summary>
         public void StopShow()
         {
             m_IsStopRequested = true;
             if (this.IsHandleCreated)
             {
-                this.BeginInvoke(new MethodInvoker(this.Close));
+                this.BeginInvoke(new MethodInvoker(() => this.DialogResult = DialogResult.Cancel));
             }
         }
 
