@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DalriDor;
@@ -72,20 +73,26 @@ public class DalriDorDeviceTests
     }
 
     [Fact]
-    public void PB600_PoweredChip_AngleAndAdcReadThroughRefs()
+    public void PB600_PoweredChip_TextAndRefsComeBack()
     {
-        string Port = "/tmp/pb600_test", Msg = new string(' ', 64);
+        string Port = "/tmp/pb600_test";
+        StringBuilder Msg = new StringBuilder(64), Version = new StringBuilder(32), Data = new StringBuilder(8);
         short Rst = 1;
         double Angle = -1, Vdd = 0, Output = 0;
         DalriDor_PB600_MT652x.COM_Open(Port, "", ref Rst, Msg, 64);
         Assert.Equal(0, Rst);
         try
         {
+            DalriDor_PB600_MT652x.ReadVersion(Port, Version, ref Rst, Msg, 64, 32);
+            Assert.Equal("PB600 stand-in", Version.ToString());
+            Assert.Equal("OK", Msg.ToString());
             DalriDor_PB600_MT652x.PowerOn(Port, "1", ref Rst, Msg, 64);
             Assert.Equal(0, Rst);
             DalriDor_PB600_MT652x.EnterOWI(Port, "1", ref Rst, Msg, 64);
             DalriDor_PB600_MT652x.WriteRegister(Port, "1", "03", "40", ref Rst, Msg, 64);   // magnet at 90 degrees
+            DalriDor_PB600_MT652x.ReadRegister(Port, "1", "03", Data, ref Rst, Msg, 64, 8);
             Assert.Equal(0, Rst);
+            Assert.Equal("40", Data.ToString());
             DalriDor_PB600_MT652x.ReadAngle(Port, "1", ref Angle, ref Rst, Msg, 64);
             Assert.Equal(0, Rst);
             Assert.Equal(90.0, Angle, 3);
@@ -101,11 +108,13 @@ public class DalriDorDeviceTests
     }
 
     [Fact]
-    public void PB600_CallBeforeComOpen_FailsByResultCode()
+    public void PB600_CallBeforeComOpen_FailsWithItsText()
     {
         short Rst = 0;
-        DalriDor_PB600_MT652x.PowerOn("/tmp/pb600_closed", "1", ref Rst, new string(' ', 64), 64);
+        StringBuilder Msg = new StringBuilder(64);
+        DalriDor_PB600_MT652x.PowerOn("/tmp/pb600_closed", "1", ref Rst, Msg, 64);
         Assert.Equal(-1, Rst);
+        Assert.Equal("Port not open", Msg.ToString());
     }
 
     [Fact]

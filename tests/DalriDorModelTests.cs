@@ -106,6 +106,10 @@ public class DalriDorModelTests
             Ini.ClearSection("ComParam");
             Assert.Equal("-", Ini.ReadValue_Str("ComParam", "ParityBits", "-"));
             Assert.Equal(5, Ini.ReadValue_Int32("Other", "Count", 0));
+
+            Ini.ClearAllSection();
+            Assert.DoesNotContain("[", File.ReadAllText(FilePath));
+            Assert.Equal(0, Ini.ReadValue_Int32("Other", "Count", 0));
         }
         finally
         {

@@ -117,7 +117,7 @@ namespace DalriDor
         }
         public void ClearAllSection()
         {
-            WritePrivateProfileString(null, null, null, m_FilePath);
+            System.IO.File.WriteAllText(m_FilePath, "");
         }
         public void ClearSection(string Section)
         {

@@ -23,17 +23,22 @@ namespace DalriDor
                 {
                     if (m_IsSendCMD == true)
                     {
-                        if (m_DataSendType_CMD == DalriDor_DataSendType.SThread_DSType_ASCII)
+                        // The flag is also up while a direct SendCMD writes its own bytes: only a stored
+                        // command that has not gone out yet is sent here, once.
+                        if (m_DataSendType_CMD == DalriDor_DataSendType.SThread_DSType_ASCII && m_SendData_CMD_ASCII.Length > 0)
                         {
                             m_SerialPort.Write(m_SendData_CMD_ASCII);
                             Send_SendData_ToParent(m_SendData_CMD_ASCII);
+                            m_SendData_CMD_ASCII = "";
+                            m_IsSendCMD = false;
                         }//文本指令
-                        else
+                        else if (m_DataSendType_CMD == DalriDor_DataSendType.SThread_DSType_Hex && m_SendData_CMD_Hex.Length > 0)
                         {
                             m_SerialPort.Write(m_SendData_CMD_Hex, 0, m_SendData_CMD_Hex.Length);
                             Send_SendData_ToParent(m_SendData_CMD_Hex);
+                            m_SendData_CMD_Hex = new byte[0];
+                            m_IsSendCMD = false;
                         }//Hex指令
-                        m_IsSendCMD = false;
                     }//发送指令
                     else if (m_DataSendType_Normal == DalriDor_DataSendType.SThread_DSType_ASCII && m_SendData_Normal_ASCII.Length > 0)
                     {

@@ -6,7 +6,7 @@
  * WriteArbPar (linear Low..High over 360 degrees before either), or in switch mode (WriteSWPar) is High or Low.
  * Every call answers through RstCode: 0 done, -1 port not open, -2 chip not powered, -3 chip not in one-wire mode,
  * -4 bad argument, -5 port already open; values through the ref parameters. Text (MsgStr, IDs, register data,
- * version) goes into the caller's buffer, no longer than the text already in it. */
+ * version) goes into the caller's buffer, cut to the length passed with it. */
 #include <math.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -32,12 +32,9 @@ static CHIP chips[NPORT];
 
 static void text(char *buf, int len, const char *s)
 {
-    size_t n;
     if (!buf || len <= 0) return;
-    n = strlen(buf);                      /* the buffer the caller passed holds this much */
-    if (n > (size_t)len - 1) n = len - 1;
-    strncpy(buf, s, n);
-    if (strlen(s) < n) memset(buf + strlen(s), 0, n - strlen(s));
+    strncpy(buf, s, len - 1);
+    buf[len - 1] = 0;
 }
 
 static void defaults(CHIP *c)
