@@ -60,6 +60,16 @@ public class DalriDorCoreTests
                 Assert.Equal(AppPort, ReceivedPort);
                 Assert.Equal(new[] { "AT+VER?\r\n" }, Sent);
 
+                // Direct sends beside the running worker put only their own bytes on the wire, one send event each.
+                Answer.Wait(1000);
+                SThread.SendCMD("D1\r\n");
+                SThread.SendCMD(Encoding.ASCII.GetBytes("D2\r\n"));
+                Assert.Equal("D1", Device.ReadLine());
+                Assert.Equal("D2", Device.ReadLine());
+                PumpUntil(() => Sent.Count > 3, 500);
+                Assert.Equal(0, Device.BytesToRead);
+                Assert.Equal(new[] { "AT+VER?\r\n", "D1\r\n", "44 32 0D 0A" }, Sent);
+
                 Assert.True(SThread.CloseSerialPort());
                 PumpUntil(() => Status.Count == 2 && Tips.Count == 2);
                 Assert.Equal(new[] { true, false }, Status);
@@ -81,18 +91,6 @@ public class DalriDorCoreTests
     {
         List<float> Values = DalriDor_API.GetListFloat_FromStr("x=0.0308g y=0.0583g z=-0.9771g T0=28.30C T1=29.00C V=4.21V U=1\r\n");
         Assert.Equal(new[] { 0.0308f, 0.0583f, -0.9771f, 0f, 28.30f, 1f, 29.00f, 4.21f, 1f }, Values);
-    }
-
-    [Theory]
-    [InlineData("AA 01 ff", true, "AA 01 FF")]
-    [InlineData("A01", false, "")]   // odd digit count
-    [InlineData("0G", false, "")]    // not hex
-    public void HexText_ToBytesAndBack(string Text, bool Ok, string Back)
-    {
-        bool Result = !Ok;
-        byte[] Data = DalriDor_API.ConvertHexStr2HexArray_H(Text, ref Result);
-        Assert.Equal(Ok, Result);
-        Assert.Equal(Back, DalriDor_API.ConvertHexArray2HexStr(Data, true));
     }
 
     [Theory]

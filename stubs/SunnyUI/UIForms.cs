@@ -18,13 +18,11 @@ namespace Sunny.UI
 
     /// <summary>
     /// A borderless form that paints its own title bar, TitleHeight high, as SunnyUI's forms do: Text in TitleFont and
-    /// TitleForeColor on TitleColor (the style colour when unset) and a close box at the right; dragging the bar moves
-    /// the form. The forms keep their controls below it with their top padding.
+    /// TitleForeColor on TitleColor (the style colour when unset) and a close box at the right. The forms keep their
+    /// controls below it with their top padding.
     /// </summary>
     public class UIForm : Form
     {
-        private Point m_MouseDown;
-
         public UIForm()
         {
             FormBorderStyle = FormBorderStyle.None;
@@ -54,25 +52,10 @@ namespace Sunny.UI
             Invalidate(new Rectangle(0, 0, Width, TitleHeight));
         }
 
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            m_MouseDown = e.Location;
-        }
-
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            base.OnMouseMove(e);
-            if (e.Button == MouseButtons.Left && m_MouseDown.Y < TitleHeight && !CloseBox.Contains(m_MouseDown))
-            {
-                Location += new Size(e.X - m_MouseDown.X, e.Y - m_MouseDown.Y);
-            }
-        }
-
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            if (e.Button == MouseButtons.Left && CloseBox.Contains(e.Location) && CloseBox.Contains(m_MouseDown))
+            if (e.Button == MouseButtons.Left && CloseBox.Contains(e.Location))
             {
                 Close();
             }
