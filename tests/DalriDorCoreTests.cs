@@ -74,7 +74,6 @@ public class DalriDorCoreTests
                 PumpUntil(() => Status.Count == 2 && Tips.Count == 2);
                 Assert.Equal(new[] { true, false }, Status);
                 Assert.Equal(new[] { "串口打开成功！", "串口关闭成功！" }, Tips);
-                Answer.Wait(1000);
             }
         }
         finally
