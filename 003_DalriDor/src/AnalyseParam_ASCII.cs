@@ -139,7 +139,7 @@ namespace DalriDor
 				m_StepStr_UnReplace = m_StepStr_UnReplace.Trim().Substring(0, m_StepStr_UnReplace.Trim().Length - DalriDor_GalralixStr.m_DataStr_Separator.Length);
 			}
 			// The built text is run through GetStr_Replace before it is stored.
-			m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
+			m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
 		}
 	}
 }
