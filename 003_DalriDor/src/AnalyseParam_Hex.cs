@@ -18,8 +18,8 @@ namespace DalriDor
         public bool m_IsDamagedData;
 
         /// <summary>
-        /// CalculateDataStr rebuilds m_StepStr_UnReplace and never assigns m_StepStr. Only Reset
-        /// and CopyData change m_StepStr in this class.
+        /// CalculateDataStr rebuilds m_StepStr_UnReplace and stores its replaced form in m_StepStr.
+        /// Reset and CopyData also change m_StepStr in this class.
         /// </summary>
         public string m_StepStr;
         public string m_StepStr_UnReplace;
@@ -535,7 +535,7 @@ namespace DalriDor
         /// Builds "key + tail + colon + value + separator" for every setting in a fixed order that
         /// follows the field declarations. It then drops the final separator and passes the result
         /// through DataConvert.GetStr_Replace. m_IsDamagedData and m_StepStr are not included. The
-        /// result goes to m_StepStr_UnReplace, not m_StepStr.
+        /// unreplaced text stays in m_StepStr_UnReplace and the replaced result goes to m_StepStr.
         /// </summary>
         public void CalculateDataStr()
         {
@@ -704,7 +704,7 @@ namespace DalriDor
 
             // The replacement runs last, after the final separator has been removed, so it sees
             // the finished text rather than the individual pieces.
-            m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
+            m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
         }
     }
 }
