@@ -594,6 +594,12 @@ namespace DalriDor
                 return;
             }
 
+            // A send thread that is already running is kept, and no second one is started.
+            if (m_Started_SendThread == true)
+            {
+                return;
+            }
+
             // These flags are reset before the thread starts, so it begins with no pending command
             // and treats the next data as the first.
             m_IsSendCMD = false;
@@ -1035,7 +1041,12 @@ namespace DalriDor
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool e)
         {
-           
+            if (e)
+            {
+                StopSend_ByThread();
+                m_TimerDelay.Dispose();
+                m_SerialPort.Dispose();
+            }
         }//释放资源
         //============================================================
         public void Dispose()
