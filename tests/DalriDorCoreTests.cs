@@ -197,6 +197,15 @@ public class DalriDorCoreTests
             Assert.Equal(2, Lines.Length);
             Assert.Matches(@"^\[\d{4}-\d\d-\d\d \d\d-\d\d-\d\d:\d{3}\]line one$", Lines[0]);
             Assert.Equal("line two", Lines[1]);
+
+            // Splitting turned off while a split recording runs: the stop still ends the split timer, so no file reopens.
+            Helper.SetInterval_FileSplit(100);
+            Helper.SetEnabled_FileSplit(true);
+            Helper.StartRun();
+            Helper.SetEnabled_FileSplit(false);
+            Helper.StopRun();
+            PumpUntil(() => Helper.IsStartedDataSaving(), 500);
+            Assert.False(Helper.IsStartedDataSaving());
         }
         finally
         {

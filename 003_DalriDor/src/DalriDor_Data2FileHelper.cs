@@ -224,8 +224,8 @@ namespace DalriDor
         public void SetEnabled_FileSplit(Boolean Enabled)
         {
             // This is read only by StartRun and StopRun. Changing it while recording is running
-            // makes StopRun take the other branch. For example, after turning splitting off,
-            // StopRun leaves the split timer running.
+            // makes StopRun take the other branch. Both branches stop the split timer, so turning
+            // splitting off while running still stops it.
             m_IsNeedFileSplit = Enabled;
         }
 
@@ -327,8 +327,10 @@ namespace DalriDor
             }
             else
             {
-                // This is the same sequence as StopDataSave_Normal: stop the timer, flush what is
-                // left, then close the file.
+                // The split timer is stopped as well, in case splitting was turned off while
+                // running. Then the sequence is the same as StopDataSave_Normal: stop the timer,
+                // flush what is left, then close the file.
+                m_Timer_FileSplit.Stop();
                 if (m_Started == true)
                 {
                     m_Started = false;
