@@ -76,9 +76,13 @@ namespace DalriDor {
         [DllImport("ECanVci.dll")]
         [MethodImpl(MethodImplOptions.ForwardRef)]
         public static extern int Receive(uint DeviceType, uint DeviceInd, uint CanInd, IntPtr ArrayReceiveData, uint ArrayLength, uint WaitTime);
-        [DllImport("ECanVci.dll")]
+        public static int Receive(uint DeviceType, uint DeviceInd, uint CanInd, ref ECan_Obj[] ArrayReceiveData, uint ArrayLength, uint WaitTime)
+        {
+            return ReceiveArray(DeviceType, DeviceInd, CanInd, ArrayReceiveData, ArrayLength, WaitTime);
+        }
+        [DllImport("ECanVci.dll", EntryPoint = "Receive")]
         [MethodImpl(MethodImplOptions.ForwardRef)]
-        public static extern int Receive(uint DeviceType, uint DeviceInd, uint CanInd, ref ECan_Obj[] ArrayReceiveData, uint ArrayLength, uint WaitTime);
+        private static extern int ReceiveArray(uint DeviceType, uint DeviceInd, uint CanInd, [In, Out] ECan_Obj[] ArrayReceiveData, uint ArrayLength, uint WaitTime);
         [DllImport("ECanVci.dll")]
         [MethodImpl(MethodImplOptions.ForwardRef)]
         public static extern int ReadErrInfo(uint DeviceType, uint DeviceInd, uint CanInd, ref ECan_ErrorInfo ReadErrInfo);
