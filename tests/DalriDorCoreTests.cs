@@ -172,9 +172,16 @@ public class DalriDorCoreTests
             Helper.AddText2Control("direct", DalriDor_MsgStrType.MsgStrType_Send, true);
             Assert.Contains("direct", Box.Text);
             PumpUntil(() => Box.Text.Contains("queued two"));
-            Helper.StopRun();
             int Direct = Box.Text.IndexOf("direct"), One = Box.Text.IndexOf("queued one"), Two = Box.Text.IndexOf("queued two");
             Assert.True(Direct >= 0 && Direct < One && One < Two, Box.Text);
+
+            // A larger queue size set while running applies from the next start; the running queue wraps at its own end.
+            Helper.SetBufferSize_Max(4000);
+            for (int i = 0; i < 1998; i++) Helper.AddText2Control("fill", DalriDor_MsgStrType.MsgStrType_Receive);
+            Helper.AddText2Control("past the end", DalriDor_MsgStrType.MsgStrType_Receive);
+            PumpUntil(() => Box.Text.Contains("past the end"));
+            Assert.Contains("past the end", Box.Text);
+            Helper.StopRun();
         }
     }
 

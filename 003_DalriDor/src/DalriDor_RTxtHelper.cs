@@ -245,7 +245,7 @@ namespace DalriDor
                     m_Array_ComInfor[m_Index_Head_ComInfor] = temp_ComInfor;
                     // Advances the write index and wraps it to 0 at the buffer size. With 2000
                     // slots, slot 1999 is followed by slot 0.
-                    if (++m_Index_Head_ComInfor >= m_BufferSize_Max)
+                    if (++m_Index_Head_ComInfor >= m_Array_ComInfor.Length)
                     {
                         m_Index_Head_ComInfor = 0;
                     }
@@ -376,7 +376,7 @@ namespace DalriDor
                     temp_ComInfor.m_DataStrType = MsgStrType;
 
                     m_Array_ComInfor[m_Index_Head_ComInfor] = temp_ComInfor;
-                    if (++m_Index_Head_ComInfor >= m_BufferSize_Max)
+                    if (++m_Index_Head_ComInfor >= m_Array_ComInfor.Length)
                     {
                         m_Index_Head_ComInfor = 0;
                     }
@@ -543,7 +543,7 @@ namespace DalriDor
                         }
                         else if (m_Index_Tail_ComInfor > m_Index_Head_ComInfor)
                         {
-                            screenCount = m_BufferSize_Max;
+                            screenCount = m_Array_ComInfor.Length;
 
                             MsgStr = "";
                             MsgStrType = DalriDor_MsgStrType.MsgStrType_Null;
