@@ -135,8 +135,8 @@ namespace DalriDor
 			{
 				m_StepStr_UnReplace = m_StepStr_UnReplace.Substring(0, m_StepStr_UnReplace.Length - DalriDor_GalralixStr.m_DataStr_Separator.Length);
 			}
-			// The joined text is run through GetStr_Replace before it is stored.
-			m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
+			// The joined text is run through GetStr_Replace before it is stored in m_StepStr.
+			m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);
 		}
 
 		///<summary>
