@@ -658,7 +658,7 @@ namespace MinoLin
         public static Double GetGalralix_Int64_ByOrder_Multip_ByK(byte[] ArrayData, ref bool Result, byte[] ArrayOrder, Single k)
         {
             Int64 Data = (Int64)GetGalralix_Int64_ByOrder(ArrayData, ref Result, ArrayOrder);
-            return (Double)((Single)Data * (Double)k);
+            return (Double)((Double)Data * (Double)k);
         }
 
         public static Single GetGalralix_FloatABCD_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
