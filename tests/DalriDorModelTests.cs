@@ -17,10 +17,10 @@ public class DalriDorModelTests
         Item.CalculateDataStr();
 
         ProParamItem Loaded = new ProParamItem();
-        Loaded.LoadDataFromStr(Item.m_StepStr_UnReplace);
+        Loaded.LoadDataFromStr(Item.m_StepStr);
         Loaded.CalculateDataStr();
 
-        Assert.Equal(Item.m_StepStr_UnReplace, Loaded.m_StepStr_UnReplace);
+        Assert.Equal(Item.m_StepStr, Loaded.m_StepStr);
         Assert.Equal("Y=", Loaded.m_SecItem_ASCII.m_AParamASCII_All.m_KeyWord);
         Assert.Equal(0.25f, Loaded.m_SecItem_ASCII.m_List_AParamASCII[7].m_DataFactor_T);
         Assert.Equal(-3, Loaded.m_SecItem_Hex.m_AParamHex_All.m_CheckValue_StopIndex);
@@ -35,7 +35,7 @@ public class DalriDorModelTests
         Step.CalculateDataStr();
 
         StepParamItem Loaded = new StepParamItem();
-        Loaded.LoadDataFromStr(Step.m_StepStr_UnReplace);
+        Loaded.LoadDataFromStr(Step.m_StepStr);
         Loaded.LoadStepInfor();
 
         Assert.Equal(ClickedButtonType.CBT_TimeDelay, Loaded.m_StepCBT);

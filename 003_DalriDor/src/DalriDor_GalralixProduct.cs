@@ -56,8 +56,7 @@ namespace DalriDor
             // first.
             m_StepStr = DataStr;
             // The whole section is unescaped once before splitting, so the separators this level
-            // wrote split it correctly. Each name and value is then unescaped again on its own,
-            // matching the extra escaping done when the string was built.
+            // wrote split it correctly. Each name and value is then unescaped again on its own.
             m_StepStr_UnReplace = DataConvert.GetStr_UnReplace(DataStr);
 
             List<string> listStr = new List<string>();
@@ -104,9 +103,9 @@ namespace DalriDor
                 m_StepStr_UnReplace = m_StepStr_UnReplace.Substring(0, m_StepStr_UnReplace.Length - DalriDor_GalralixStr.m_DataStr_Separator.Length);
             }
 
-            // The result is escaped here so a parent that joins sections with its own separators
-            // can split them apart again. Each nesting level adds one layer of escaping.
-            m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
+            // The escaped result goes to m_StepStr. A parent joins the unescaped texts with its
+            // own separators and escapes the whole once more.
+            m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
         }
 
         //按照参数名获得数据在列表中的索引
@@ -324,7 +323,7 @@ namespace DalriDor
                 m_StepStr_UnReplace = m_StepStr_UnReplace.Substring(0, m_StepStr_UnReplace.Length - DalriDor_GalralixStr.m_DataStr_SubSection.Length);
             }
 
-            m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
+            m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
         }
 
         //加载默认数据
@@ -458,7 +457,7 @@ namespace DalriDor
                 m_StepStr_UnReplace = m_StepStr_UnReplace.Substring(0, m_StepStr_UnReplace.Length - DalriDor_GalralixStr.m_DataStr_SubSection.Length);
             }
 
-            m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
+            m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
         }
 
         //加载默认数据
@@ -571,8 +570,8 @@ namespace DalriDor
         public void LoadDataFromStr(string DataStr)
         {
             m_StepStr = DataStr;
-            // The step is unescaped once, and then each section string keeps its own escaping for
-            // its own loader to undo. The lists are appended to, so reset before loading again.
+            // The step is unescaped once, and each section loader unescapes its own string again.
+            // The lists are appended to, so reset before loading again.
             m_StepStr_UnReplace = DataConvert.GetStr_UnReplace(DataStr);
 
             List<string> listStr = new List<string>();
@@ -643,9 +642,8 @@ namespace DalriDor
 
             m_StepStr_UnReplace += m_SecItem_Other.m_StepStr_UnReplace;
 
-            // The whole step is escaped once more on top of each section's own escaping, so
-            // section separators inside sections survive the top-level split.
-            m_StepStr_UnReplace = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
+            // The whole step is escaped once into m_StepStr, the text that is saved and loaded.
+            m_StepStr = DataConvert.GetStr_Replace(m_StepStr_UnReplace);//再编码
         }
 
         //加载步骤基本信息
