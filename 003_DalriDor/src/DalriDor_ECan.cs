@@ -502,12 +502,17 @@ namespace DalriDor
             StopRun_ByThread() ;
         }
         /// <summary>
-        /// The status event is raised before the threads start. Each call allocates new receive and
+        /// The status event is raised before the threads start. Each start allocates new receive and
         /// send arrays and resets their indices to 0, so any frame still queued from an earlier run
-        /// is dropped. This method does not check whether the device is open.
+        /// is dropped. A call while running starts no new threads. This method does not check
+        /// whether the device is open.
         /// </summary>
         public void StartRun_ByThread()
         {
+            if (m_Started)
+            {
+                return;
+            }
             m_Started = true;
             Send_StatusChanged_ToParent(true);
             StartRead_ByThread();
