@@ -1,6 +1,6 @@
 // Stand-in for the Cat.1 tilt/shock sensor (firmware PG1128 with its EC200 cellular module) at the far end of
 // Cat1Config's serial port. It serves one end of a pseudo-terminal pair (`mono Cat1Device.exe <tty>`), answers each
-// "\r\n"-ended command with the reply that 001_Cat1Config/src/DeviceCmd.cs pairs with it (each TxCmd_* with its RxCmd_*,
+// "\r\n"-ended command with the reply that Cat1Config/src/DeviceCmd.cs pairs with it (each TxCmd_* with its RxCmd_*,
 // filled with the values it was sent), keeps the parameters it was set, dumps them on #PARMLIST between the list's
 // head and tail lines, relays the module's AT reads and sends an "x=" live-data line every second. An unknown command
 // gets no answer.
