@@ -101,8 +101,9 @@ public class DalriDorLoginTests : IDisposable
         DialogResult result = dlg.ShowDialog();
         timer.Stop();
         seen = found;
-        // The loading screen (on its own thread) closes by itself a few seconds after.
-        for (DateTime wait = DateTime.Now; (DateTime.Now - wait).TotalSeconds < 15 && Application.OpenForms.Cast<Form>().Any(f => f.InvokeRequired);)
+        // The loading screen (on its own thread) closes by itself a few seconds after; a quick login can return before
+        // it has even shown, so the first second waits for it too.
+        for (DateTime wait = DateTime.Now; (DateTime.Now - wait).TotalSeconds < 15 && (Application.OpenForms.Cast<Form>().Any(f => f.InvokeRequired) || (DateTime.Now - wait).TotalSeconds < 1);)
         {
             Application.DoEvents();
             System.Threading.Thread.Sleep(50);
