@@ -450,10 +450,10 @@ namespace DalriDor
         /// </summary>
         public void OnTimer_AddText2Control(object sender, EventArgs e)
         {
-            string MsgStr_JJ = null;
-            int AAA;
+            string MsgStr_Joined = null;
+            int Index;
             DalriDor_ComInforMsg DalriDor_ComInfor;
-            int screenCount;
+            int Index_End;
 
             DalriDor_ComInforMsg var_ComInfor_Old;
 
@@ -481,16 +481,16 @@ namespace DalriDor
                         // No wrap: the entries are the slots from tail up to head.
                         if (m_Index_Tail_ComInfor < m_Index_Head_ComInfor)
                         {
-                            screenCount = m_Index_Head_ComInfor;
+                            Index_End = m_Index_Head_ComInfor;
 
-                            MsgStr_JJ = "";
+                            MsgStr_Joined = "";
                             MsgStrType = DalriDor_MsgStrType.MsgStrType_Null;
 
-                            for (AAA = m_Index_Tail_ComInfor; AAA < screenCount; AAA++)
+                            for (Index = m_Index_Tail_ComInfor; Index < Index_End; Index++)
                             {
-                                if (m_Array_ComInfor[AAA] != null)
+                                if (m_Array_ComInfor[Index] != null)
                                 {
-                                    DalriDor_ComInfor = m_Array_ComInfor[AAA];
+                                    DalriDor_ComInfor = m_Array_ComInfor[Index];
 
                                     if (DalriDor_ComInfor.m_IsNewData)
                                     {
@@ -500,29 +500,29 @@ namespace DalriDor
                                         // yet. The first new entry starts the run.
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
-                                            MsgStr_JJ = var_ComInfor_Old.m_DataStr;
+                                            MsgStr_Joined = var_ComInfor_Old.m_DataStr;
                                             MsgStrType = var_ComInfor_Old.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                             // Same type: the text joins the current run. A
                                             // different type writes out the run so far in its
                                             // colour and starts a new run.
                                             if (MsgStrType == var_ComInfor_Old.m_DataStrType)
                                             {
-                                                MsgStr_JJ += var_ComInfor_Old.m_DataStr;
+                                                MsgStr_Joined += var_ComInfor_Old.m_DataStr;
                                             }
                                             else
                                             {
-                                                AppendText2RTxt(MsgStr_JJ, MsgStrType);
+                                                AppendText2RTxt(MsgStr_Joined, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                                var_ComInfor_Old = m_Array_ComInfor[Index];
 
-                                                MsgStr_JJ = var_ComInfor_Old.m_DataStr;
+                                                MsgStr_Joined = var_ComInfor_Old.m_DataStr;
                                                 MsgStrType = var_ComInfor_Old.m_DataStrType;
                                             }
                                         }
@@ -532,27 +532,27 @@ namespace DalriDor
 
                             // Writes out the last run. If no new entry was found, this appends an
                             // empty string, which adds no text.
-                            AppendText2RTxt(MsgStr_JJ, MsgStrType);
+                            AppendText2RTxt(MsgStr_Joined, MsgStrType);
 
                             // The read index catches up to the head recorded at the start of this
                             // pass.
-                            m_Index_Tail_ComInfor = screenCount;
+                            m_Index_Tail_ComInfor = Index_End;
 
                             m_RTxtControl.SelectionStart = m_RTxtControl.TextLength;
                             m_RTxtControl.ScrollToCaret();
                         }
                         else if (m_Index_Tail_ComInfor > m_Index_Head_ComInfor)
                         {
-                            screenCount = m_Array_ComInfor.Length;
+                            Index_End = m_Array_ComInfor.Length;
 
                             MsgStr = "";
                             MsgStrType = DalriDor_MsgStrType.MsgStrType_Null;
 
-                            for (AAA = m_Index_Tail_ComInfor; AAA < screenCount; AAA++)
+                            for (Index = m_Index_Tail_ComInfor; Index < Index_End; Index++)
                             {
-                                if (m_Array_ComInfor[AAA] != null)
+                                if (m_Array_ComInfor[Index] != null)
                                 {
-                                    DalriDor_ComInfor = m_Array_ComInfor[AAA];
+                                    DalriDor_ComInfor = m_Array_ComInfor[Index];
 
                                     if (DalriDor_ComInfor.m_IsNewData)
                                     {
@@ -560,14 +560,14 @@ namespace DalriDor
 
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                             MsgStr = var_ComInfor_Old.m_DataStr;
                                             MsgStrType = var_ComInfor_Old.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                             if (MsgStrType == var_ComInfor_Old.m_DataStrType)
                                             {
@@ -577,7 +577,7 @@ namespace DalriDor
                                             {
                                                 AppendText2RTxt(MsgStr, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                                var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                                 MsgStr = var_ComInfor_Old.m_DataStr;
                                                 MsgStrType = var_ComInfor_Old.m_DataStrType;
@@ -591,16 +591,16 @@ namespace DalriDor
                             // restart at 0. A run never spans the wrap.
                             AppendText2RTxt(MsgStr, MsgStrType);
 
-                            screenCount = m_Index_Head_ComInfor;
+                            Index_End = m_Index_Head_ComInfor;
 
                             MsgStr = "";
                             MsgStrType = DalriDor_MsgStrType.MsgStrType_Null;
 
-                            for (AAA = 0; AAA < screenCount; AAA++)
+                            for (Index = 0; Index < Index_End; Index++)
                             {
-                                if (m_Array_ComInfor[AAA] != null)
+                                if (m_Array_ComInfor[Index] != null)
                                 {
-                                    DalriDor_ComInfor = m_Array_ComInfor[AAA];
+                                    DalriDor_ComInfor = m_Array_ComInfor[Index];
 
                                     if (DalriDor_ComInfor.m_IsNewData)
                                     {
@@ -608,14 +608,14 @@ namespace DalriDor
 
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                             MsgStr = var_ComInfor_Old.m_DataStr;
                                             MsgStrType = var_ComInfor_Old.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                            var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                             if (MsgStrType == var_ComInfor_Old.m_DataStrType)
                                             {
@@ -625,7 +625,7 @@ namespace DalriDor
                                             {
                                                 AppendText2RTxt(MsgStr, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[AAA];
+                                                var_ComInfor_Old = m_Array_ComInfor[Index];
 
                                                 MsgStr = var_ComInfor_Old.m_DataStr;
                                                 MsgStrType = var_ComInfor_Old.m_DataStrType;
@@ -637,7 +637,7 @@ namespace DalriDor
 
                             AppendText2RTxt(MsgStr, MsgStrType);
 
-                            m_Index_Tail_ComInfor = screenCount;
+                            m_Index_Tail_ComInfor = Index_End;
 
                             m_RTxtControl.SelectionStart = m_RTxtControl.TextLength;
                             m_RTxtControl.ScrollToCaret();
