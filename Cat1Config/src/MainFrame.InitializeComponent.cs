@@ -310,7 +310,7 @@ namespace Cat1Config
             this.GpB_ProductInfor.Controls.Add(this.UTLP_ProductInfor);
             this.GpB_ProductInfor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GpB_ProductInfor.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
-            this.GpB_ProductInfor.Location = new System.Drawing.Point(AckCheckType_StatusAndRst, 5);
+            this.GpB_ProductInfor.Location = new System.Drawing.Point(10, 5);
             this.GpB_ProductInfor.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.GpB_ProductInfor.MinimumSize = new System.Drawing.Size(1, 1);
             this.GpB_ProductInfor.Name = "GpB_ProductInfor";
@@ -319,7 +319,7 @@ namespace Cat1Config
             this.GpB_ProductInfor.TabIndex = 1;
             this.GpB_ProductInfor.Text = "通信数据";
             this.GpB_ProductInfor.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.GpB_ProductInfor.TitleTop = AckCheckType_StatusAndRst;
+            this.GpB_ProductInfor.TitleTop = 10;
             this.GpB_ProductInfor.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
             // UTLP_ProductInfor
@@ -390,7 +390,7 @@ namespace Cat1Config
             this.TS_BtnPause_ProductInfor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.TS_BtnPause_ProductInfor.Image = ((System.Drawing.Image)(resources.GetObject("TS_BtnPause_ProductInfor.Image")));
             this.TS_BtnPause_ProductInfor.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.TS_BtnPause_ProductInfor.Margin = new System.Windows.Forms.Padding(AckCheckType_StatusAndRst, 1, 0, 2);
+            this.TS_BtnPause_ProductInfor.Margin = new System.Windows.Forms.Padding(10, 1, 0, 2);
             this.TS_BtnPause_ProductInfor.Name = "TS_BtnPause_ProductInfor";
             this.TS_BtnPause_ProductInfor.Size = new System.Drawing.Size(24, 20);
             this.TS_BtnPause_ProductInfor.ToolTipText = "暂停显示";
@@ -510,7 +510,7 @@ namespace Cat1Config
             this.GpB_DataSave.TabIndex = 2;
             this.GpB_DataSave.Text = "数据保存";
             this.GpB_DataSave.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.GpB_DataSave.TitleTop = AckCheckType_StatusAndRst;
+            this.GpB_DataSave.TitleTop = 10;
             this.GpB_DataSave.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
             // TLP_DataSave
@@ -758,7 +758,7 @@ namespace Cat1Config
             this.Label_SendCmdByHex_CmdSend.Location = new System.Drawing.Point(3, 0);
             this.Label_SendCmdByHex_CmdSend.Name = "Label_SendCmdByHex_CmdSend";
             this.Label_SendCmdByHex_CmdSend.Size = new System.Drawing.Size(104, 30);
-            this.Label_SendCmdByHex_CmdSend.TabIndex = AckCheckType_StatusAndRst;
+            this.Label_SendCmdByHex_CmdSend.TabIndex = 10;
             this.Label_SendCmdByHex_CmdSend.Text = "Hex发送：";
             this.Label_SendCmdByHex_CmdSend.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Label_SendCmdByHex_CmdSend.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);

@@ -51,7 +51,7 @@ namespace Cat1Config
             this.Label_Baudrate.Location = new System.Drawing.Point(3, 30);
             this.Label_Baudrate.Name = "Label_Baudrate";
             this.Label_Baudrate.Size = new System.Drawing.Size(104, 30);
-            this.Label_Baudrate.TabIndex = AckCheckType_StatusAndRst;
+            this.Label_Baudrate.TabIndex = 10;
             this.Label_Baudrate.Text = "波特率：";
             this.Label_Baudrate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Label_Baudrate.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -119,7 +119,7 @@ namespace Cat1Config
             this.GpB_RealData.TabIndex = 0;
             this.GpB_RealData.Text = "角度数据";
             this.GpB_RealData.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.GpB_RealData.TitleTop = AckCheckType_StatusAndRst;
+            this.GpB_RealData.TitleTop = 10;
             this.GpB_RealData.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
             // TLP_RealData
@@ -281,7 +281,7 @@ namespace Cat1Config
             this.Label_Data_T1.Location = new System.Drawing.Point(113, 120);
             this.Label_Data_T1.Name = "Label_Data_T1";
             this.Label_Data_T1.Size = new System.Drawing.Size(120, 30);
-            this.Label_Data_T1.TabIndex = AckCheckType_StatusAndRst;
+            this.Label_Data_T1.TabIndex = 10;
             this.Label_Data_T1.Text = "0.000";
             this.Label_Data_T1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Label_Data_T1.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -293,7 +293,7 @@ namespace Cat1Config
             this.Label_Data_V.Location = new System.Drawing.Point(113, 150);
             this.Label_Data_V.Name = "Label_Data_V";
             this.Label_Data_V.Size = new System.Drawing.Size(120, 30);
-            this.Label_Data_V.TabIndex = AckCheckType_StatusAndRst2;
+            this.Label_Data_V.TabIndex = 11;
             this.Label_Data_V.Text = "0.000";
             this.Label_Data_V.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Label_Data_V.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -303,7 +303,7 @@ namespace Cat1Config
             this.GpB_ParamSet.Controls.Add(this.TLP_ParamSet);
             this.GpB_ParamSet.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GpB_ParamSet.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
-            this.GpB_ParamSet.Location = new System.Drawing.Point(AckCheckType_StatusAndRst, 339);
+            this.GpB_ParamSet.Location = new System.Drawing.Point(10, 339);
             this.GpB_ParamSet.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.GpB_ParamSet.MinimumSize = new Size(1, 1);
             this.GpB_ParamSet.Name = "GpB_ParamSet";
@@ -445,7 +445,7 @@ namespace Cat1Config
             // 
             this.Label_HeartBeatInterval.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Label_HeartBeatInterval.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
-            this.Label_HeartBeatInterval.Location = new System.Drawing.Point(23, AckCheckType_StatusAndRst);
+            this.Label_HeartBeatInterval.Location = new System.Drawing.Point(23, 10);
             this.Label_HeartBeatInterval.Name = "Label_HeartBeatInterval";
             this.Label_HeartBeatInterval.Size = new System.Drawing.Size(144, 30);
             this.Label_HeartBeatInterval.TabIndex = 6;
@@ -496,7 +496,7 @@ namespace Cat1Config
             this.Label_ProtocolType.Location = new System.Drawing.Point(23, 130);
             this.Label_ProtocolType.Name = "Label_ProtocolType";
             this.Label_ProtocolType.Size = new System.Drawing.Size(144, 30);
-            this.Label_ProtocolType.TabIndex = AckCheckType_StatusAndRst;
+            this.Label_ProtocolType.TabIndex = 10;
             this.Label_ProtocolType.Text = "协议类型：";
             this.Label_ProtocolType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Label_ProtocolType.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -672,7 +672,7 @@ namespace Cat1Config
             this.TLP_SysParam.Controls.Add(this.BtnReadVersion, 1, 1);
             this.TLP_SysParam.Controls.Add(this.BtnReadParam, 0, 1);
             this.TLP_SysParam.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TLP_SysParam.Location = new System.Drawing.Point(AckCheckType_StatusAndRst, 160);
+            this.TLP_SysParam.Location = new System.Drawing.Point(10, 160);
             this.TLP_SysParam.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             this.TLP_SysParam.Name = "TLP_SysParam";
             this.TLP_SysParam.RowCount = 3;
@@ -680,7 +680,7 @@ namespace Cat1Config
             this.TLP_SysParam.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
             this.TLP_SysParam.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.TLP_SysParam.Size = new System.Drawing.Size(553, 60);
-            this.TLP_SysParam.TabIndex = AckCheckType_StatusAndRst;
+            this.TLP_SysParam.TabIndex = 10;
             // 
             // Line_Separate2
             // 

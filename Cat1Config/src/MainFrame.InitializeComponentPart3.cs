@@ -194,7 +194,7 @@ namespace Cat1Config
             BtnSet_WaitTime_PowerOn.MinimumSize = new System.Drawing.Size(1, 1);
             BtnSet_WaitTime_PowerOn.Name = "BtnSet_WaitTime_PowerOn";
             BtnSet_WaitTime_PowerOn.Size = new System.Drawing.Size(84, 24);
-            BtnSet_WaitTime_PowerOn.TabIndex = AckCheckType_StatusAndRst2;
+            BtnSet_WaitTime_PowerOn.TabIndex = 11;
             BtnSet_WaitTime_PowerOn.Text = "设置";
             BtnSet_WaitTime_PowerOn.TipsFont = new System.Drawing.Font("Microsoft YaHei UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             BtnSet_WaitTime_PowerOn.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);

@@ -355,7 +355,7 @@ namespace Cat1Config
             // 
             this.Label_MountType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Label_MountType.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
-            this.Label_MountType.Location = new System.Drawing.Point(23, AckCheckType_StatusAndRst);
+            this.Label_MountType.Location = new System.Drawing.Point(23, 10);
             this.Label_MountType.Name = "Label_MountType";
             this.Label_MountType.Size = new System.Drawing.Size(144, 30);
             this.Label_MountType.TabIndex = 6;
@@ -406,7 +406,7 @@ namespace Cat1Config
             this.Label_Feedback.Location = new System.Drawing.Point(23, 130);
             this.Label_Feedback.Name = "Label_Feedback";
             this.Label_Feedback.Size = new System.Drawing.Size(144, 30);
-            this.Label_Feedback.TabIndex = AckCheckType_StatusAndRst;
+            this.Label_Feedback.TabIndex = 10;
             this.Label_Feedback.Text = "回显开关：";
             this.Label_Feedback.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Label_Feedback.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -448,7 +448,7 @@ namespace Cat1Config
             this.BtnSet_ModulePower.MinimumSize = new System.Drawing.Size(1, 1);
             this.BtnSet_ModulePower.Name = "BtnSet_ModulePower";
             this.BtnSet_ModulePower.Size = new System.Drawing.Size(84, 24);
-            this.BtnSet_ModulePower.TabIndex = AckCheckType_StatusAndRst2;
+            this.BtnSet_ModulePower.TabIndex = 11;
             this.BtnSet_ModulePower.Text = "设置";
             this.BtnSet_ModulePower.TipsFont = new System.Drawing.Font("Microsoft YaHei UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.BtnSet_ModulePower.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -539,7 +539,7 @@ namespace Cat1Config
             this.CbBModulePower.Name = "CbBModulePower";
             this.CbBModulePower.Padding = new System.Windows.Forms.Padding(0, 0, 30, 2);
             this.CbBModulePower.Size = new System.Drawing.Size(142, 20);
-            this.CbBModulePower.TabIndex = AckCheckType_StatusAndRst;
+            this.CbBModulePower.TabIndex = 10;
             this.CbBModulePower.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.CbBModulePower.Watermark = "";
             this.CbBModulePower.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
@@ -568,7 +568,7 @@ namespace Cat1Config
             this.Label_Charging.Location = new System.Drawing.Point(23, 100);
             this.Label_Charging.Name = "Label_Charging";
             this.Label_Charging.Size = new System.Drawing.Size(144, 30);
-            this.Label_Charging.TabIndex = AckCheckType_StatusAndRst2;
+            this.Label_Charging.TabIndex = 11;
             this.Label_Charging.Text = "充电支持：";
             this.Label_Charging.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Label_Charging.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
