@@ -14,9 +14,9 @@ namespace Cat1Config
     public class ConfigParam : IniConfig<ConfigParam>
     {
         /// <summary>
-        /// 1 means Chinese and 0 means English; SetDefault starts at 0.
+        /// 0 means Chinese and 1 means English; SetDefault starts at 0.
         /// </summary>
-        public int LanguageType { get; set; } //1是中文0是英文
+        public int LanguageType { get; set; } //0是中文1是英文
 
         // ####################################################################################################
         // #
@@ -66,7 +66,7 @@ namespace Cat1Config
         {
             base.SetDefault();
 
-            LanguageType = 0;
+            LanguageType = DataStruct.Language_CH;
 
             PortName = "COM1";
             Baudrate = "9600";

@@ -341,11 +341,9 @@ namespace Cat1Config
         
         private void OnKeyDown_ThisDlg(object sender, KeyEventArgs e)
         {
-            Keys key = e.KeyCode;
         }
         private void OnKeyUp_ThisDlg(object sender, KeyEventArgs e)
         {
-            Keys key = e.KeyCode;
         }
 
 

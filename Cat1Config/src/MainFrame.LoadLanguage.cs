@@ -342,72 +342,60 @@ namespace Cat1Config
             // Each combo box below follows the same save, reload, restore pattern. The selection
             // is restored by position, not by text, so both languages must list their items in the
             // same order. If the number of items changed, a saved index could fall out of range.
-            int selectedIndex_CbBZeroType = 0;
-            selectedIndex_CbBZeroType = CbBZeroType.SelectedIndex;
+            int selectedIndex_CbBZeroType = CbBZeroType.SelectedIndex;
             // Item 0 is the first string in the array and item 1 the second. Other code that reads
             // SelectedIndex depends on this order.
             DalriDor_SunnyUI.LoadCbBItem(CbBZeroType, new string[] { m_LanParam.m_Item_ZeroType_Abs, m_LanParam.m_Item_ZeroType_Rel });
             CbBZeroType.SelectedIndex = selectedIndex_CbBZeroType;
 
 
-            int selectedIndex_CbBRunMode = 0;
-            selectedIndex_CbBRunMode = CbBRunMode.SelectedIndex;
+            int selectedIndex_CbBRunMode = CbBRunMode.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBRunMode, new string[] { m_LanParam.m_Item_RunMode_Angle, m_LanParam.m_Item_RunMode_Shock });
             CbBRunMode.SelectedIndex = selectedIndex_CbBRunMode;
 
-            int selectedIndex_CbBAlarmEnabled = 0;
-            selectedIndex_CbBAlarmEnabled = CbBAlarmEnabled.SelectedIndex;
+            int selectedIndex_CbBAlarmEnabled = CbBAlarmEnabled.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBAlarmEnabled, new string[] { m_LanParam.m_Item_AlarmEnabled_On, m_LanParam.m_Item_AlarmEnabled_Off });
             CbBAlarmEnabled.SelectedIndex = selectedIndex_CbBAlarmEnabled;
 
-            int selectedIndex_CbBProtocolType = 0;
-            selectedIndex_CbBProtocolType = CbBProtocolType.SelectedIndex;
+            int selectedIndex_CbBProtocolType = CbBProtocolType.SelectedIndex;
             // The protocol list is always TLV first and JSON second, in both languages.
             DalriDor_SunnyUI.LoadCbBItem(CbBProtocolType, new string[] { m_LanParam.m_Item_ProtocolType_TLV, m_LanParam.m_Item_ProtocolType_JSON });
             CbBProtocolType.SelectedIndex = selectedIndex_CbBProtocolType;
 
-            int selectedIndex_CbBServer2Enabled = 0;
-            selectedIndex_CbBServer2Enabled = CbBServer2Enabled.SelectedIndex;
+            int selectedIndex_CbBServer2Enabled = CbBServer2Enabled.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBServer2Enabled, new string[] { m_LanParam.m_Item_Server2Enabled_On, m_LanParam.m_Item_Server2Enabled_Off });
             CbBServer2Enabled.SelectedIndex = selectedIndex_CbBServer2Enabled;
 
-            int selectedIndex_CbBAlarmFrameData_Angle = 0;
-            selectedIndex_CbBAlarmFrameData_Angle = CbBAlarmFrameData_Angle.SelectedIndex;
+            int selectedIndex_CbBAlarmFrameData_Angle = CbBAlarmFrameData_Angle.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBAlarmFrameData_Angle, new string[] { m_LanParam.m_Item_AlarmFrameData_Angle_New, m_LanParam.m_Item_AlarmFrameData_Angle_Alarm });
             CbBAlarmFrameData_Angle.SelectedIndex = selectedIndex_CbBAlarmFrameData_Angle;
 
-            int selectedIndex_CbBReportWhileExitAlarm_Angle = 0;
-            selectedIndex_CbBReportWhileExitAlarm_Angle = CbBReportWhileExitAlarm_Angle.SelectedIndex;
+            int selectedIndex_CbBReportWhileExitAlarm_Angle = CbBReportWhileExitAlarm_Angle.SelectedIndex;
             // Off comes first in this list, unlike the alarm and server lists above it, where On
             // is item 0.
             DalriDor_SunnyUI.LoadCbBItem(CbBReportWhileExitAlarm_Angle, new string[] { m_LanParam.m_Item_ReportWhileExitAlarm_Angle_Off, m_LanParam.m_Item_ReportWhileExitAlarm_Angle_On });
             CbBReportWhileExitAlarm_Angle.SelectedIndex = selectedIndex_CbBReportWhileExitAlarm_Angle;
 
-            int selectedIndex_CbBGPSEnable = 0;
-            selectedIndex_CbBGPSEnable = CbBGPSEnable.SelectedIndex;
+            int selectedIndex_CbBGPSEnable = CbBGPSEnable.SelectedIndex;
             // Off is item 0 here as well, so an index of 0 means GPS disabled.
             DalriDor_SunnyUI.LoadCbBItem(CbBGPSEnable, new string[] { m_LanParam.m_Item_GPSEnable_Off, m_LanParam.m_Item_GPSParam_On });
             CbBGPSEnable.SelectedIndex = selectedIndex_CbBGPSEnable;
 
-            int selectedIndex_CbBMountType = 0;
-            selectedIndex_CbBMountType = CbBMountType.SelectedIndex;
+            int selectedIndex_CbBMountType = CbBMountType.SelectedIndex;
             // Item 0 is H and item 1 is V, in both languages.
             DalriDor_SunnyUI.LoadCbBItem(CbBMountType, new string[] { m_LanParam.m_Item_MountType_H, m_LanParam.m_Item_MountType_V });
             CbBMountType.SelectedIndex = selectedIndex_CbBMountType;
 
-            int selectedIndex_CbBCharging = 0;
-            selectedIndex_CbBCharging = CbBCharging.SelectedIndex;
+            int selectedIndex_CbBCharging = CbBCharging.SelectedIndex;
             // NO is item 0 and OK is item 1.
             DalriDor_SunnyUI.LoadCbBItem(CbBCharging, new string[] { m_LanParam.m_Item_Charging_NO, m_LanParam.m_Item_Charging_OK });
             CbBCharging.SelectedIndex = selectedIndex_CbBCharging;
 
-            int selectedIndex_CbBFeedback = 0;
-            selectedIndex_CbBFeedback = CbBFeedback.SelectedIndex;
+            int selectedIndex_CbBFeedback = CbBFeedback.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBFeedback, new string[] { m_LanParam.m_Item_Feedback_On, m_LanParam.m_Item_Feedback_Off });
             CbBFeedback.SelectedIndex = selectedIndex_CbBFeedback;
 
-            int selectedIndex_CbBModulePower = 0;
-            selectedIndex_CbBModulePower = CbBModulePower.SelectedIndex;
+            int selectedIndex_CbBModulePower = CbBModulePower.SelectedIndex;
             DalriDor_SunnyUI.LoadCbBItem(CbBModulePower, new string[] { m_LanParam.m_Item_ModulePower_On, m_LanParam.m_Item_ModulePower_Off });
             CbBModulePower.SelectedIndex = selectedIndex_CbBModulePower;
         }

@@ -250,9 +250,9 @@ namespace Cat1Config
         private void OnEventHandler_DataSend_SThread(string PortName, string DataStr, byte[] ArrayData)
         {
             // Sent data is echoed only while no acknowledgement check is pending.
-            if (PortName == this.m_Necly_SThread.GetSerialPort().PortName && m_AckCheckType == 0)
+            if (PortName == this.m_Necly_SThread.GetSerialPort().PortName && m_AckCheckType == AckCheckType_Null)
             {
-                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Send + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Send, 2);
+                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Send + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Send, ShowDataType_Send);
             }
         }
 
@@ -331,20 +331,20 @@ namespace Cat1Config
                         // In the wrapped case the pending chunks run from tail to the end of the
                         // array, then from 0 up to head. For example, with size 8, tail 6 and head
                         // 2, slots 6, 7, 0 and 1 are read in that order.
-                        int bufferMaxSize_Rec = m_BufferMaxSize_Rec;
+                        int Index_End = m_BufferMaxSize_Rec;
                         string text2 = "";
-                        for (int j = m_Index_RecBuf_Tail_SP; j < bufferMaxSize_Rec; j++)
+                        for (int j = m_Index_RecBuf_Tail_SP; j < Index_End; j++)
                         {
                             text2 += m_Array_RecBuf_SP[j];
                         }
-                        bufferMaxSize_Rec = m_Index_RecBuf_Head_SP;
-                        for (int k = 0; k < bufferMaxSize_Rec; k++)
+                        Index_End = m_Index_RecBuf_Head_SP;
+                        for (int k = 0; k < Index_End; k++)
                         {
                             text2 += m_Array_RecBuf_SP[k];
                         }
                         AnalyseData_SP(text2);
-                        // After the wrapped read, tail equals the head captured at line 302.
-                        m_Index_RecBuf_Tail_SP = bufferMaxSize_Rec;
+                        // After the wrapped read, tail equals the head captured in Index_End.
+                        m_Index_RecBuf_Tail_SP = Index_End;
                     }
                     else
                     {
@@ -368,16 +368,16 @@ namespace Cat1Config
             // m_DataStr_Cached_SP until a later chunk completes it. Connecting clears this cache
             // so a partial line from an earlier session is not joined to new data.
             m_DataStr_Cached_SP += DataStr;
-            string text = "\r\n";
-            int num = m_DataStr_Cached_SP.IndexOf(text);
-            while (num >= 0)
+            string LineEnd = "\r\n";
+            int Index_LineEnd = m_DataStr_Cached_SP.IndexOf(LineEnd);
+            while (Index_LineEnd >= 0)
             {
                 // Each line passed on keeps its trailing CRLF. For example, a cache of "A\r\nB"
                 // yields "A\r\n" and leaves "B".
-                string dataStr = m_DataStr_Cached_SP.Substring(0, num + text.Length);
+                string dataStr = m_DataStr_Cached_SP.Substring(0, Index_LineEnd + LineEnd.Length);
                 DealData_SP(dataStr);
-                m_DataStr_Cached_SP = m_DataStr_Cached_SP.Substring(num + text.Length);
-                num = m_DataStr_Cached_SP.IndexOf(text);
+                m_DataStr_Cached_SP = m_DataStr_Cached_SP.Substring(Index_LineEnd + LineEnd.Length);
+                Index_LineEnd = m_DataStr_Cached_SP.IndexOf(LineEnd);
             }
         }
 
@@ -395,7 +395,7 @@ namespace Cat1Config
                 ProductData productData = new ProductData();
                 productData.LoadData(DataStr, listFloat_FromStr);
                 m_List_ProData.Add(productData);
-                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Receive + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Receive, 1);
+                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Receive + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Receive, ShowDataType_Real);
                 return;
             }
             if (DataStr.StartsWith("x:") && listFloat_FromStr.Count == 12)
@@ -403,7 +403,7 @@ namespace Cat1Config
                 ProductData productData2 = new ProductData();
                 productData2.LoadData(DataStr, listFloat_FromStr);
                 m_List_ProData.Add(productData2);
-                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Receive + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Receive, 1);
+                SaveAndShowDataStr(m_LanParam.m_Tips_DataType_Receive + DataStr, DalriDor.DalriDor_MsgStrType.MsgStrType_Receive, ShowDataType_Real);
                 return;
             }
             if ((DataStr.StartsWith("MaxG:") || DataStr.StartsWith("MinG:")) && listFloat_FromStr.Count == 3)
@@ -425,13 +425,13 @@ namespace Cat1Config
                 return;
             }
             // Ack type 0 means any ordinary line ends the wait. The content is not checked.
-            if (m_AckCheckType == 0)
+            if (m_AckCheckType == AckCheckType_Null)
             {
                 ResetAckCheckParam();
                 SetTimerStatus(Timer_CmdAckCheck, false);
                 return;
             }
-            if (m_AckCheckType == 1)
+            if (m_AckCheckType == AckCheckType_Status)
             {
                 if (DataStr.Contains(m_Str_RxCmd))
                 {
@@ -441,7 +441,7 @@ namespace Cat1Config
                     return;
                 }
             }
-            else if (m_AckCheckType == 2)
+            else if (m_AckCheckType == AckCheckType_Rst)
             {
                 // For the read-all-parameters command, lines are collected only once a line
                 // containing the header text has appeared. From then on every line is kept,
@@ -648,15 +648,15 @@ namespace Cat1Config
         }
 
         /// <summary>
-        /// Returns to the no-wait state. Ack type 0 also re-enables the echo of sent data at line
-        /// 230.
+        /// Returns to the no-wait state. Ack type 0 also re-enables the echo of sent data in
+        /// OnEventHandler_DataSend_SThread.
         /// </summary>
         private void ResetAckCheckParam()
         {
             m_IsNeedCheckAck = false;
             m_Str_RxCmd = "";
             m_Str_RxCmd2 = "";
-            m_AckCheckType = 0;
+            m_AckCheckType = AckCheckType_Null;
         }
 
         private void OnBtnRunMode_Normal(object sender, EventArgs e)
@@ -665,7 +665,7 @@ namespace Cat1Config
             // matched.
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_SetRunMode_Normal;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetRunMode_Normal);
         }
 
@@ -673,7 +673,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_SetRunMode_Debug;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetRunMode_Debug);
         }
 
@@ -681,7 +681,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_SetRunMode_Admin;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetRunMode_Admin);
         }
 
@@ -689,7 +689,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_GetAllParam_T;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // Lines from an earlier read are discarded before the request is sent. Otherwise they
             // would be merged with the new reply.
             m_ListStr_DeviceParam.Clear();

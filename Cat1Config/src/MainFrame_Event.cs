@@ -32,7 +32,7 @@ namespace Cat1Config
             // The expected reply is built from the same parsed value as the outgoing command, so
             // both strings carry identical text for the number.
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetHeartBeatInterval, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetHeartBeatInterval, Val));
         }
 
@@ -44,14 +44,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetZeroType_Abs;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetZeroType_Abs);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetZeroType_Rel;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetZeroType_Rel);
             }
         }
@@ -63,14 +63,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetRunMode_Angle;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetRunMode_Angle);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetRunMode_Shock;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetRunMode_Shock);
             }
         }
@@ -82,14 +82,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetAlarmEnabled_On;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetAlarmEnabled_On);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetAlarmEnabled_Off;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetAlarmEnabled_Off);
             }
         }
@@ -101,14 +101,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetProtocolType_TLV;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetProtocolType_TLV);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_SetProtocolType_JSON;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetProtocolType_JSON);
             }
         }
@@ -117,7 +117,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_ReadParam;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadParam);
         }
 
@@ -125,7 +125,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = DeviceCmd.RxCmd_ReadVersion;
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadVersion);
         }
 
@@ -137,7 +137,7 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_RestoreFactory;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_RestoreFactory);
             }
         }
@@ -150,7 +150,7 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_ClearSD;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_ClearSD);
             }
         }
@@ -175,7 +175,7 @@ namespace Cat1Config
             // The domain is trimmed in both strings, so the expected reply matches what was
             // actually sent.
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetDomainName, TxtDomainName.Text.Trim(), Port);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetDomainName, TxtDomainName.Text.Trim(), Port));
         }
 
@@ -196,7 +196,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetDomainName2, TxtDomainName2.Text.Trim(), Port);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetDomainName2, TxtDomainName2.Text.Trim(), Port));
         }
 
@@ -207,14 +207,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_Server2Enabled_On;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_Server2Enabled_On);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = DeviceCmd.RxCmd_Server2Enabled_Off;
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_Server2Enabled_Off);
             }
         }
@@ -231,7 +231,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetDNS, TxtDNS.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetDNS, TxtDNS.Text.Trim()));
         }
 
@@ -248,7 +248,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetWaitTime_PowerOn, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetWaitTime_PowerOn, Val));
         }
 
@@ -265,7 +265,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetWaitTime_CmdTx, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetWaitTime_CmdTx, Val));
         }
 
@@ -287,7 +287,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetClientID_MQTT, TxtClientID_MQTT.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetClientID_MQTT, TxtClientID_MQTT.Text.Trim()));
         }
 
@@ -308,7 +308,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetUsername_MQTT, TxtUsername_MQTT.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetUsername_MQTT, TxtUsername_MQTT.Text.Trim()));
         }
 
@@ -329,7 +329,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetPassword_MQTT, TxtPassword_MQTT.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetPassword_MQTT, TxtPassword_MQTT.Text.Trim()));
         }
 
@@ -344,7 +344,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetTopic_Pub, TxtTopic_Pub.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetTopic_Pub, TxtTopic_Pub.Text.Trim()));
         }
 
@@ -358,7 +358,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetTopic_Sub, TxtTopic_Sub.Text.Trim());
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetTopic_Sub, TxtTopic_Sub.Text.Trim()));
         }
 
@@ -376,7 +376,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmAngle_Angle, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The device is sent the angle as an integer in thousandths, while the expected reply
             // is formatted from the float itself. For example, 12.5 goes out as 12500 and is
             // expected back through the float format. Convert.ToInt32 rounds to the nearest
@@ -396,7 +396,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmDelay_Angle, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The delay is sent in tenths as an integer, e.g. 2.5 becomes 25. The 0.3 to 25.5
             // range therefore maps to 3 to 255 on the wire. The expected reply is still formatted
             // from the float value.
@@ -407,7 +407,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmFrameData_Angle, CbBAlarmFrameData_Angle.SelectedIndex);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The combo box index itself is the value sent and expected back, so the order of the
             // items in this list decides what the device receives.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetAlarmFrameData_Angle, CbBAlarmFrameData_Angle.SelectedIndex));
@@ -417,7 +417,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetReportWhileExitAlarm_Angle, CbBReportWhileExitAlarm_Angle.SelectedIndex);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // As with the frame data setting, the selected index is sent as the value, so the item
             // order matters.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetReportWhileExitAlarm_Angle, CbBReportWhileExitAlarm_Angle.SelectedIndex));
@@ -436,7 +436,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmFrameInterval_Angle, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetAlarmFrameInterval_Angle, Val));
         }
 
@@ -453,7 +453,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetThreshold_Acc_Shock, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // Unlike the angle settings, the threshold is sent unscaled, so both strings use the
             // same float formatting.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetThreshold_Acc_Shock, Val));
@@ -472,7 +472,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmDelay_Shock, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetAlarmDelay_Shock, Val));
         }
 
@@ -489,7 +489,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmCount_Shock, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetAlarmCount_Shock, Val));
         }
 
@@ -506,7 +506,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetAlarmInterval_Shock, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetAlarmInterval_Shock, Val));
         }
 
@@ -514,7 +514,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetGPSEnable, CbBGPSEnable.SelectedIndex);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The selected index is the value sent, so reordering the list items changes what the
             // device is told.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetGPSEnable, CbBGPSEnable.SelectedIndex));
@@ -533,7 +533,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetGPSInterval, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetGPSInterval, Val));
         }
 
@@ -628,14 +628,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetMountType_H);
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetMountType_H);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetMountType_V);
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetMountType_V);
             }
         }
@@ -653,7 +653,7 @@ namespace Cat1Config
 
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetG_Acc, Val);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The value goes out unscaled and uses the same float formatting for the command and
             // the expected reply.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_SetG_Acc, Val));
@@ -665,7 +665,7 @@ namespace Cat1Config
             // The command takes no parameter, so string.Format returns the expected reply
             // unchanged.
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetGotoSleep);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetGotoSleep);
         }
 
@@ -673,7 +673,7 @@ namespace Cat1Config
         {
             m_IsNeedCheckAck = true;
             m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_Set_Charging, CbBCharging.SelectedIndex);
-            m_AckCheckType = 2;
+            m_AckCheckType = AckCheckType_Rst;
             // The selected index is formatted directly into both strings, so the list order
             // defines the transmitted value.
             SendCmdToProduct(string.Format(DeviceCmd.TxCmd_Set_Charging, CbBCharging.SelectedIndex));
@@ -686,14 +686,14 @@ namespace Cat1Config
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetModulePower_On);
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetModulePower_On);
             }
             else
             {
                 m_IsNeedCheckAck = true;
                 m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetModulePower_Off);
-                m_AckCheckType = 2;
+                m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetModulePower_Off);
             }
         }

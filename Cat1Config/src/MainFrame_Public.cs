@@ -14,8 +14,6 @@ namespace Cat1Config
         {
             errorProvider1.Clear();
 
-            string DataStrNew = DataStr;
-
             // With the port closed nothing is sent, and the ack-check state is reset so no earlier
             // wait stays armed for a reply that cannot come.
             if (!m_IsPortOpened_SP)
@@ -29,22 +27,22 @@ namespace Cat1Config
 
             // An empty command is a silent no-op: no log line, no ack timer, nothing written to
             // the port.
-            if (DataStrNew.Length > 0)
+            if (DataStr.Length > 0)
             {
                 // 显示AT命令
                 SaveAndShowDataStr("\r\n");
 
                 // Only ack type 0 logs "sent OK" at once; every other type logs "sending" and
                 // leaves the outcome to the ack check.
-                if (m_AckCheckType == 0)
+                if (m_AckCheckType == AckCheckType_Null)
                 {
                     SaveAndShowDataStr(m_LanParam.m_Tips_Cmd_SendOK, DalriDor_MsgStrType.MsgStrType_Send);
                 }
-                else if (m_AckCheckType == 1)
+                else if (m_AckCheckType == AckCheckType_Status)
                 {
                     SaveAndShowDataStr(m_LanParam.m_Tips_Cmd_Sending, DalriDor_MsgStrType.MsgStrType_Send);
                 }
-                else if (m_AckCheckType == 2)
+                else if (m_AckCheckType == AckCheckType_Rst)
                 {
                     SaveAndShowDataStr(m_LanParam.m_Tips_Cmd_Sending, DalriDor_MsgStrType.MsgStrType_Send);
                 }
@@ -59,13 +57,13 @@ namespace Cat1Config
                 // The ack timer is started before the write so that a reply arriving straight
                 // after sending finds the check already running. Interval is handed to the timer
                 // unchanged.
-                if (m_AckCheckType != 0)
+                if (m_AckCheckType != AckCheckType_Null)
                 {
                     SetTimerStatus(Timer_CmdAckCheck, true, Interval);
                 }
 
                 // 发送操作主线程调用该函数
-                m_Necly_SThread.SendCMD_ByCurrentThread(DataStrNew);
+                m_Necly_SThread.SendCMD_ByCurrentThread(DataStr);
             }
         }
 
@@ -86,13 +84,13 @@ namespace Cat1Config
             if (m_HasShowPaused_ProductInfor == true)
             {
                 m_HasShowPaused_ProductInfor = false;
-                TS_BtnPause_ProductInfor.Image = ImageList_Pause.Images[0];
+                TS_BtnPause_ProductInfor.Image = ImageList_Pause.Images[ImageIndex_Pause];
                 TS_BtnPause_ProductInfor.ToolTipText = m_LanParam.m_Tips_TS_ShowData_Pause;
             }
             else
             {
                 m_HasShowPaused_ProductInfor = true;
-                TS_BtnPause_ProductInfor.Image = ImageList_Pause.Images[1];
+                TS_BtnPause_ProductInfor.Image = ImageList_Pause.Images[ImageIndex_Start];
                 TS_BtnPause_ProductInfor.ToolTipText = m_LanParam.m_Tips_TS_ShowData_Resume;
             }
 
@@ -241,7 +239,7 @@ namespace Cat1Config
         }
         private void SaveAndShowDataStr(string DataStr, int StrType, bool IsDirectAdd)
         {
-            SaveAndShowDataStr(DataStr, StrType, IsDirectAdd, 0);
+            SaveAndShowDataStr(DataStr, StrType, IsDirectAdd, ShowDataType_Debug);
         }
 
         /// <summary>
@@ -262,34 +260,34 @@ namespace Cat1Config
             // when that channel's toolbar toggle is checked, then passed to the recorder when that
             // channel's save box is checked. Channels 0 and 2 share the debug save box; channel 1
             // uses the product save box.
-            if (ShowDataType == 1 && TS_BtnReceive_ProductInfor_Real.Checked == true)
+            if (ShowDataType == ShowDataType_Real && TS_BtnReceive_ProductInfor_Real.Checked == true)
             {
                 m_Necly_ProductInfor.AddText2Control(DataStr, StrType, IsDirectAdd);
             }
 
-            if (ShowDataType == 2 && TS_BtnSend_ProductInfor.Checked == true)
+            if (ShowDataType == ShowDataType_Send && TS_BtnSend_ProductInfor.Checked == true)
             {
                 m_Necly_ProductInfor.AddText2Control(DataStr, StrType, IsDirectAdd);
             }
 
-            if (ShowDataType == 0 && TS_BtnReceive_ProductInfor.Checked == true)
+            if (ShowDataType == ShowDataType_Debug && TS_BtnReceive_ProductInfor.Checked == true)
             {
                 m_Necly_ProductInfor.AddText2Control(DataStr, StrType, IsDirectAdd);
             }
 
             // The returns here only end the method early; each channel matches at most one save
             // branch, so a message is recorded at most once.
-            if (ShowDataType == 0 && ChKDebugInfor_DataSave.Checked == true)
+            if (ShowDataType == ShowDataType_Debug && ChKDebugInfor_DataSave.Checked == true)
             {
                 SaveData2File_ProductInfor(DataStr);
                 return;
             }
-            if (ShowDataType == 2 && ChKDebugInfor_DataSave.Checked == true)
+            if (ShowDataType == ShowDataType_Send && ChKDebugInfor_DataSave.Checked == true)
             {
                 SaveData2File_ProductInfor(DataStr);
                 return;
             }
-            if (ShowDataType == 1 && ChKProductInfor_DataSave.Checked == true)
+            if (ShowDataType == ShowDataType_Real && ChKProductInfor_DataSave.Checked == true)
             {
                 SaveData2File_ProductInfor(DataStr);
             }
