@@ -177,14 +177,14 @@ namespace DalriDor
 
         }//设置参数
         //============================================================
-        public void SetParam(int DataBitsIndex, int ParityBitsIndex, int StopBitsIndexl)
+        public void SetParam(int DataBitsIndex, int ParityBitsIndex, int StopBitsIndex)
         {
 
             SetDataBitsIndex(DataBitsIndex);
 
             SetParityBitsIndex(ParityBitsIndex);
 
-            SetStopBitsIndex(StopBitsIndexl);
+            SetStopBitsIndex(StopBitsIndex);
 
         }//设置参数
         //============================================================
@@ -611,9 +611,8 @@ namespace DalriDor
             //================
             //开启发送线程
             m_Started_SendThread = true;
-            System.Threading.Thread PortSendThread = new System.Threading.Thread(OnThread_Send);
-            m_Thread_Send = PortSendThread;
-            PortSendThread.Start();
+            m_Thread_Send = new System.Threading.Thread(OnThread_Send);
+            m_Thread_Send.Start();
            
         }//线程开始运行
 
@@ -635,9 +634,8 @@ namespace DalriDor
             // Unlike StartRun_ByThread, this checks neither the port state nor m_Started. The flag
             // is raised before Start so the new thread sees it set on its first check.
             m_Started_SendThread = true;
-            System.Threading.Thread PortSendThread = new System.Threading.Thread(OnThread_Send);
-            m_Thread_Send = PortSendThread;
-            PortSendThread.Start();
+            m_Thread_Send = new System.Threading.Thread(OnThread_Send);
+            m_Thread_Send.Start();
 
         }//线程开始发送
         //============================================================
@@ -649,8 +647,8 @@ namespace DalriDor
             if (m_Started_SendThread == true)
             {
                 m_Started_SendThread = false;//停止发送线程运行
-                // A due time of -1 keeps the delay timer from firing while the thread winds down.
-                m_TimerDelay.Change(-1, 5000);//核心防假死
+                // A due time of Timeout.Infinite keeps the delay timer from firing while the thread winds down.
+                m_TimerDelay.Change(System.Threading.Timeout.Infinite, 5000);//核心防假死
                 System.Threading.Thread.Sleep(100);
                 // The 100 ms sleep and the 100 ms Join limit the wait on the calling thread to
                 // about 200 ms. Join returns after that time whether or not the thread has ended.
@@ -873,9 +871,9 @@ namespace DalriDor
             m_DataReturnType = DalriDor_DataReturnType.SThread_DRType_Delegate;
 
             TimerCallback tcb = OnTimerDelay;
-            // A due time of -1 creates the timer stopped. It fires only after Change gives a due
+            // A due time of Timeout.Infinite creates the timer stopped. It fires only after Change gives a due
             // time.
-            m_TimerDelay = new System.Threading.Timer(tcb, null, -1, 5000);
+            m_TimerDelay = new System.Threading.Timer(tcb, null, System.Threading.Timeout.Infinite, 5000);
 
             m_DataSendType_CMD = DalriDor_DataSendType.SThread_DSType_Hex;//设置指令发送方式
             // Payloads start as empty string and empty array, so they are never null before the
@@ -1039,9 +1037,9 @@ namespace DalriDor
         }//关闭串口
         //============================================================
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool e)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (e)
+            if (disposing)
             {
                 StopSend_ByThread();
                 m_TimerDelay.Dispose();

@@ -746,7 +746,7 @@ namespace DalriDor
                 // The signed deviation of largest magnitude is kept. Because the comparison is >=,
                 // a tie goes to the later point. Data 1.0, 2.3, 2.9 against standards 1, 2, 3
                 // gives deviations 0, 0.3 and -0.1, so the result is 0.3.
-                if ((tem_Value_ABS >= (float)(Math.Abs(tem_Value_XL))))
+                if ((tem_Value_ABS >= Math.Abs(tem_Value_XL)))
                 {
                     tem_Value_XL = tem_Value;
                 }
@@ -813,7 +813,7 @@ namespace DalriDor
                 // shifted values are 0.1 and -0.3, so -0.1 is returned.
                 tem_Value = Convert.ToSingle((tem_Value - Offset)); // ***偏置值***;
                 tem_Value_ABS = Convert.ToSingle(Math.Abs(tem_Value)); // 当前测试值偏离值绝对值；
-                if ((tem_Value_ABS >= (float)(Math.Abs(tem_Value_XL))))
+                if ((tem_Value_ABS >= Math.Abs(tem_Value_XL)))
                 {
                     tem_Value_XL = tem_Value;
                     tem_Out_Data = Convert.ToSingle((tem_DValue - List_Stand[i])); // 当前的【误差值】；
@@ -923,96 +923,96 @@ namespace DalriDor
         /// <returns>返回值 -- 线性度；</returns>
         public static float GetLinearity(List<float> ListAngle_Data, List<float> ListAngle_Stand, int ListCount)
         {
-            double tem_D_Temp11;
-            double tem_D_Temp21;
-            double tem_D_Temp31;
-            double tem_D_Temp41;
-            double tem_D_Temp51;
-            double tem_B_Factor1;
-            double tem_K_Factor1;
-            List<double> tem_ListDot;
+            double SumX;
+            double SumY;
+            double SumXX;
+            double SumXY;
+            double Denominator;
+            double B;
+            double K;
+            List<double> ListResidual;
             double tem_D_Temp61;
-            double tem_D_Temp61_2;
-            double tem_H_Value1;
-            double tem_L_Value1;
-            double tem_Dec1;
+            double MaxResidual_Abs;
+            double DataMax;
+            double DataMin;
+            double Span;
             float tem_Linearly;
             tem_Linearly = 0;
-            tem_D_Temp11 = 0;
-            tem_D_Temp21 = 0;
-            tem_D_Temp31 = 0;
-            tem_D_Temp41 = 0;
+            SumX = 0;
+            SumY = 0;
+            SumXX = 0;
+            SumXY = 0;
             // 最小二乘法求 斜率K 与 截距B；
             for (int i = 0; (i < ListCount); i++)
             {
-                tem_D_Temp11 = (ListAngle_Stand[i] + tem_D_Temp11);
-                tem_D_Temp21 = (ListAngle_Data[i] + tem_D_Temp21);
+                SumX = (ListAngle_Stand[i] + SumX);
+                SumY = (ListAngle_Data[i] + SumY);
                 // Each x² term is rounded to float before it is summed, so Σx² carries float
                 // precision even though it is held in a double.
-                tem_D_Temp31 = ((float)((double)ListAngle_Stand[i] * ListAngle_Stand[i]) + tem_D_Temp31);
-                tem_D_Temp41 = ((ListAngle_Stand[i] * (double)ListAngle_Data[i]) + tem_D_Temp41);
+                SumXX = ((float)((double)ListAngle_Stand[i] * ListAngle_Stand[i]) + SumXX);
+                SumXY = ((ListAngle_Stand[i] * (double)ListAngle_Data[i]) + SumXY);
             }
             // Least-squares fit of data (y) against standard (x). The denominator is n·Σx² − (Σx)²
             // and the slope is K = (n·Σxy − Σy·Σx) / denominator. With points (0,0), (1,1.1),
             // (2,1.9), n is 3, Σx is 3, Σx² is 5, Σy is 3 and Σxy is 4.9, so the denominator is 6
             // and K is 0.95.
-            tem_D_Temp51 = ((ListCount * tem_D_Temp31) - (tem_D_Temp11 * tem_D_Temp11));
-            tem_K_Factor1 = ((ListCount * tem_D_Temp41) - (tem_D_Temp21 * tem_D_Temp11));
+            Denominator = ((ListCount * SumXX) - (SumX * SumX));
+            K = ((ListCount * SumXY) - (SumY * SumX));
             // When every standard value is equal, or there is a single point, the denominator is
             // 0. K and B then keep their raw numerators instead of being divided.
-            if ((tem_D_Temp51 != 0))
+            if ((Denominator != 0))
             {
-                tem_K_Factor1 = (tem_K_Factor1 / tem_D_Temp51);
+                K = (K / Denominator);
             }
             // Intercept B = (Σx²·Σy − Σxy·Σx) / denominator. For the example above this is (15 −
             // 14.7) / 6 = 0.05.
-            tem_B_Factor1 = ((tem_D_Temp31 * tem_D_Temp21) - (tem_D_Temp41 * tem_D_Temp11));
-            if ((tem_D_Temp51 != 0))
+            B = ((SumXX * SumY) - (SumXY * SumX));
+            if ((Denominator != 0))
             {
-                tem_B_Factor1 = (tem_B_Factor1 / tem_D_Temp51);
+                B = (B / Denominator);
             }
-            tem_ListDot = new List<double>();
+            ListResidual = new List<double>();
             for (int i = 0; (i < ListCount); i++)
             {
-                tem_ListDot.Add(((ListAngle_Stand[i] * tem_K_Factor1) + tem_B_Factor1));
+                ListResidual.Add(((ListAngle_Stand[i] * K) + B));
             }
             for (int i = 0; (i < ListCount); i++)
             {
                 tem_D_Temp61 = ListAngle_Data[i];
-                // tem_ListDot now holds each point's residual from the fitted line, measured minus
+                // ListResidual now holds each point's residual from the fitted line, measured minus
                 // fitted.
-                tem_ListDot[i] = (tem_D_Temp61 - tem_ListDot[i]);
+                ListResidual[i] = (tem_D_Temp61 - ListResidual[i]);
             }
             // Element 0 is read directly, so an empty list or ListCount 0 throws
             // ArgumentOutOfRangeException here.
-            tem_H_Value1 = ListAngle_Data[0];
-            tem_L_Value1 = ListAngle_Data[0];
-            tem_D_Temp61_2 = Math.Abs(tem_ListDot[0]);
-            tem_D_Temp61 = tem_ListDot[0];
+            DataMax = ListAngle_Data[0];
+            DataMin = ListAngle_Data[0];
+            MaxResidual_Abs = Math.Abs(ListResidual[0]);
+            tem_D_Temp61 = ListResidual[0];
             for (int i = 0; (i < ListCount); i++)
             {
-                if ((ListAngle_Data[i] >= tem_H_Value1))
+                if ((ListAngle_Data[i] >= DataMax))
                 {
-                    tem_H_Value1 = ListAngle_Data[i];
+                    DataMax = ListAngle_Data[i];
                 }
-                if ((ListAngle_Data[i] <= tem_L_Value1))
+                if ((ListAngle_Data[i] <= DataMin))
                 {
-                    tem_L_Value1 = ListAngle_Data[i];
+                    DataMin = ListAngle_Data[i];
                 }
                 // The signed residual of largest magnitude is kept. Because the comparison is >=,
                 // a tie goes to the later point.
-                if ((Math.Abs(tem_ListDot[i]) >= tem_D_Temp61_2))
+                if ((Math.Abs(ListResidual[i]) >= MaxResidual_Abs))
                 {
-                    tem_D_Temp61_2 = Math.Abs(tem_ListDot[i]);
-                    tem_D_Temp61 = tem_ListDot[i];
+                    MaxResidual_Abs = Math.Abs(ListResidual[i]);
+                    tem_D_Temp61 = ListResidual[i];
                 }
             }
             // The result is that residual as a percentage of the measured span (max data minus min
             // data). With residual 0.1 and span 1.9 it is about 5.26. A span of 0 returns 0.
-            tem_Dec1 = (tem_H_Value1 - tem_L_Value1);
-            if ((tem_Dec1 != 0))
+            Span = (DataMax - DataMin);
+            if ((Span != 0))
             {
-                tem_Linearly = Convert.ToSingle(((tem_D_Temp61 * 100) / tem_Dec1));
+                tem_Linearly = Convert.ToSingle(((tem_D_Temp61 * 100) / Span));
             }
             return tem_Linearly;
         }
@@ -1038,24 +1038,24 @@ namespace DalriDor
         /// <returns>返回值 -- 线性度；</returns>
         public static float GetLinearity_ByOffset(List<float> ListAngle_Data, List<float> ListAngle_Stand, float Offset, int ListCount)
         {
-            double tem_D_Temp11;
-            double tem_D_Temp21;
-            double tem_D_Temp31;
-            double tem_D_Temp41;
-            double tem_D_Temp51;
-            double tem_B_Factor1;
-            double tem_K_Factor1;
-            List<double> tem_ListDot;
+            double SumX;
+            double SumY;
+            double SumXX;
+            double SumXY;
+            double Denominator;
+            double B;
+            double K;
+            List<double> ListResidual;
             double tem_D_Temp61;
-            double tem_D_Temp61_2;
-            double tem_H_Value1;
-            double tem_L_Value1;
-            double tem_Dec1;
+            double MaxResidual_Abs;
+            double DataMax;
+            double DataMin;
+            double Span;
             float tem_LinearlyOut;
-            tem_D_Temp11 = 0;
-            tem_D_Temp21 = 0;
-            tem_D_Temp31 = 0;
-            tem_D_Temp41 = 0;
+            SumX = 0;
+            SumY = 0;
+            SumXX = 0;
+            SumXY = 0;
             tem_LinearlyOut = 0;
             // The Offset is subtracted from the caller's ListAngle_Data in place. The list passed
             // in is changed, and calling this twice on the same list subtracts the offset twice.
@@ -1066,56 +1066,56 @@ namespace DalriDor
             // 最小二乘法求 斜率K 与 截距B；
             for (int i = 0; (i < ListCount); i++)
             {
-                tem_D_Temp11 = (ListAngle_Stand[i] + tem_D_Temp11);
-                tem_D_Temp21 = (ListAngle_Data[i] + tem_D_Temp21);
-                tem_D_Temp31 = ((float)((double)ListAngle_Stand[i] * ListAngle_Stand[i]) + tem_D_Temp31);
-                tem_D_Temp41 = ((ListAngle_Stand[i] * (double)ListAngle_Data[i]) + tem_D_Temp41);
+                SumX = (ListAngle_Stand[i] + SumX);
+                SumY = (ListAngle_Data[i] + SumY);
+                SumXX = ((float)((double)ListAngle_Stand[i] * ListAngle_Stand[i]) + SumXX);
+                SumXY = ((ListAngle_Stand[i] * (double)ListAngle_Data[i]) + SumXY);
             }
-            tem_D_Temp51 = ((ListCount * tem_D_Temp31) - (tem_D_Temp11 * tem_D_Temp11));
-            tem_K_Factor1 = ((ListCount * tem_D_Temp41) - (tem_D_Temp21 * tem_D_Temp11));
-            if ((tem_D_Temp51 != 0))
+            Denominator = ((ListCount * SumXX) - (SumX * SumX));
+            K = ((ListCount * SumXY) - (SumY * SumX));
+            if ((Denominator != 0))
             {
-                tem_K_Factor1 = (tem_K_Factor1 / tem_D_Temp51);
+                K = (K / Denominator);
             }
-            tem_B_Factor1 = ((tem_D_Temp31 * tem_D_Temp21) - (tem_D_Temp41 * tem_D_Temp11));
-            if ((tem_D_Temp51 != 0))
+            B = ((SumXX * SumY) - (SumXY * SumX));
+            if ((Denominator != 0))
             {
-                tem_B_Factor1 = (tem_B_Factor1 / tem_D_Temp51);
+                B = (B / Denominator);
             }
-            tem_ListDot = new List<double>();
+            ListResidual = new List<double>();
             for (int i = 0; (i < ListCount); i++)
             {
-                tem_ListDot.Add(((ListAngle_Stand[i] * tem_K_Factor1) + tem_B_Factor1));
+                ListResidual.Add(((ListAngle_Stand[i] * K) + B));
             }
             for (int i = 0; (i < ListCount); i++)
             {
                 tem_D_Temp61 = ListAngle_Data[i];
-                tem_ListDot[i] = (tem_D_Temp61 - tem_ListDot[i]);
+                ListResidual[i] = (tem_D_Temp61 - ListResidual[i]);
             }
-            tem_H_Value1 = ListAngle_Data[0];
-            tem_L_Value1 = ListAngle_Data[0];
-            tem_D_Temp61_2 = Math.Abs(tem_ListDot[0]);
-            tem_D_Temp61 = tem_ListDot[0];
+            DataMax = ListAngle_Data[0];
+            DataMin = ListAngle_Data[0];
+            MaxResidual_Abs = Math.Abs(ListResidual[0]);
+            tem_D_Temp61 = ListResidual[0];
             for (int i = 0; (i < ListCount); i++)
             {
-                if ((ListAngle_Data[i] >= tem_H_Value1))
+                if ((ListAngle_Data[i] >= DataMax))
                 {
-                    tem_H_Value1 = ListAngle_Data[i];
+                    DataMax = ListAngle_Data[i];
                 }
-                if ((ListAngle_Data[i] <= tem_L_Value1))
+                if ((ListAngle_Data[i] <= DataMin))
                 {
-                    tem_L_Value1 = ListAngle_Data[i];
+                    DataMin = ListAngle_Data[i];
                 }
-                if ((Math.Abs(tem_ListDot[i]) >= tem_D_Temp61_2))
+                if ((Math.Abs(ListResidual[i]) >= MaxResidual_Abs))
                 {
-                    tem_D_Temp61_2 = Math.Abs(tem_ListDot[i]);
-                    tem_D_Temp61 = tem_ListDot[i];
+                    MaxResidual_Abs = Math.Abs(ListResidual[i]);
+                    tem_D_Temp61 = ListResidual[i];
                 }
             }
-            tem_Dec1 = (tem_H_Value1 - tem_L_Value1);
-            if ((tem_Dec1 != 0))
+            Span = (DataMax - DataMin);
+            if ((Span != 0))
             {
-                tem_LinearlyOut = Convert.ToSingle(((tem_D_Temp61 * 100) / tem_Dec1));
+                tem_LinearlyOut = Convert.ToSingle(((tem_D_Temp61 * 100) / Span));
             }
             return tem_LinearlyOut;
         }
@@ -1453,20 +1453,20 @@ namespace DalriDor
         /// <returns>返回值 -- 计算之后的 “16位 CRC校验代码”；</returns>
         public static ushort GetCRC16(byte[] ArrayData, byte Length, ushort RCRdata)
         {
-            int tem_x1;
-            int tem_x2;
+            int i;
+            int Len;
 
             // Length is a byte, so at most 255 leading bytes are covered. It must not exceed
             // ArrayData.Length, or indexing throws IndexOutOfRangeException.
-            tem_x2 = Length; /* 计算CRC的信息字节数 */
-            for (tem_x1 = 0; tem_x1 < tem_x2; tem_x1++)
+            Len = Length; /* 计算CRC的信息字节数 */
+            for (i = 0; i < Len; i++)
 
             {
                 // Modbus-style CRC-16. Each byte is XORed into the low end of the register, then
                 // shifted out bit by bit eight times, applying 0xA001 (0x8005 bit-reversed)
                 // whenever a 1 falls out. The eight blocks below must stay exactly eight, one per
                 // bit.
-                RCRdata = (ushort)((ArrayData[tem_x1]) ^ RCRdata);
+                RCRdata = (ushort)((ArrayData[i]) ^ RCRdata);
 
                 if ((RCRdata & 0x01) == 0x01)
                     RCRdata = (ushort)((RCRdata >> 1) ^ 0xA001);

@@ -768,7 +768,7 @@ namespace DalriDor
         void OnThread_ReadArray()
         {
             int TempRst;
-            DalriDor_ReadArray ArrayData_Read_New = new DalriDor_ReadArray();
+            DalriDor_ReadArray ArrayData_Read_New;
 
             int SizeOfArrayData = Marshal.SizeOf(typeof(DalriDor_ReadArray)) ;
 
@@ -802,7 +802,6 @@ namespace DalriDor
 
                     int i;
                     ECan_Obj[] ArrayData_Read_New_1;
-                    ArrayData_Read_New_1 = new ECan_Obj[1];
                     if (TempRst > 0)
                     {
                         for (i = 0; i < TempRst; i++)

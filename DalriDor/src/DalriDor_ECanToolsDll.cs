@@ -88,7 +88,7 @@ namespace DalriDor {
         public static extern int ReadErrInfo(uint DeviceType, uint DeviceInd, uint CanInd, ref ECan_ErrorInfo ReadErrInfo);
         [DllImport("ECanVci.dll")]
         [MethodImpl(MethodImplOptions.ForwardRef)]
-        public static extern int ReadBoardInfo(uint DeviceType, uint DeviceInd, ref ECan_BoardInfo ReadErrInfo);
+        public static extern int ReadBoardInfo(uint DeviceType, uint DeviceInd, ref ECan_BoardInfo BoardInfo);
         [DllImport("ECanVci.dll")]
         [MethodImpl(MethodImplOptions.ForwardRef)]
         public static extern int ClearBuffer(uint DeviceType, uint DeviceInd, uint CanInd);
@@ -99,7 +99,7 @@ namespace DalriDor {
         /// <summary>
         /// Nothing is held by this class. The device is released only by CloseDevice.
         /// </summary>
-        protected virtual void Dispose(bool e) {
+        protected virtual void Dispose(bool disposing) {
         }
 
         public void Dispose() {

@@ -179,7 +179,7 @@ public unsafe class DalriDor_PB600_MT652x : IDisposable {
     /// The class holds no handles, so there is nothing to release here. The serial port is closed
     /// only through COM_Close.
     /// </summary>
-    protected virtual void Dispose(bool e) {
+    protected virtual void Dispose(bool disposing) {
     }
 
     /// <summary>

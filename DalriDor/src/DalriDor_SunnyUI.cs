@@ -1587,8 +1587,8 @@ namespace DalriDor
                 LoadTipStr(DalriDor.Galralix_LanguageType.Language_CH);
             }
             //---------------------------//
-            String DAnalyse = (String)(UCbBMethod_DAnalyse.SelectedItem.ToString());
-            String DCalculate = (String)(UCbBMethod_DCalculate.SelectedItem.ToString());
+            String DAnalyse = UCbBMethod_DAnalyse.SelectedItem.ToString();
+            String DCalculate = UCbBMethod_DCalculate.SelectedItem.ToString();
 
             //字符串的方式
             MsgItemStr = ""; //返回值：错误信息

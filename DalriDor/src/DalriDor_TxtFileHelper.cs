@@ -109,8 +109,6 @@ namespace DalriDor
             string DataStr, bool IsEncrypted, ref DalriDor_TxtFileObj TxtFileObj)
         {
             FileInfo fileInfo = null;
-            Exception ex2 = null;
-            Exception ex = null;
             int num = DefaultExt.LastIndexOf(".");
             if (num >= 0)
             {
@@ -152,15 +150,13 @@ namespace DalriDor
                     }
                     catch (Exception ex3)
                     {
-                        ex2 = ex3;
-                        m_Galralix_LastError = "文件保存出错！\r\n" + ex2.Message.ToString();
+                        m_Galralix_LastError = "文件保存出错！\r\n" + ex3.Message.ToString();
                         return false;
                     }
                 }
                 catch (Exception ex4)
                 {
-                    ex = ex4;
-                    m_Galralix_LastError = "文件保存出错！\r\n" + ex.Message.ToString();
+                    m_Galralix_LastError = "文件保存出错！\r\n" + ex4.Message.ToString();
                     return false;
                 }
             }

@@ -285,15 +285,15 @@ namespace DalriDor
                         byte[] tempdatabyte = new byte[DataLen];
                         System.Array.Copy(arraybyte, CurIndex, tempdatabyte, 0, DataLen);
 
-                        int databyte = 0;
-                        bool IsOrder = false;
-                        // databyte and IsOrder are passed by reference and handed straight on to
+                        int DataBitsCount = 0;
+                        bool Result = false;
+                        // DataBitsCount and Result are passed by reference and handed straight on to
                         // GetFinalData, so the two calls must stay paired and in this order.
-                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_X_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_X_All), ref databyte, ref IsOrder);
+                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_X_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_X_All), ref DataBitsCount, ref Result);
                         // The calibration uses the four A-D coefficients from GetArrayCoeff
                         // together with the K and M coefficients and the enabled type for this
                         // axis.
-                        m_Data_X = GetFinalData(datavalue, databyte, GetArrayCoeff("X", AP_Can), AP_Can.m_Coeff_K_X, AP_Can.m_Coeff_M_X, AP_Can.m_CoeffEnabledType_X, ref IsOrder);
+                        m_Data_X = GetFinalData(datavalue, DataBitsCount, GetArrayCoeff("X", AP_Can), AP_Can.m_Coeff_K_X, AP_Can.m_Coeff_M_X, AP_Can.m_CoeffEnabledType_X, ref Result);
                         // The raw hex copies the field's own bytes only, taken before any
                         // byte-order handling.
                         m_RawPackageStr_X = DalriDor_API.ConvertHexArray2HexStr(tempdatabyte, true);
@@ -330,12 +330,12 @@ namespace DalriDor
                         byte[] tempdatabyte = new byte[DataLen];
                         System.Array.Copy(arraybyte, CurIndex, tempdatabyte, 0, DataLen);
 
-                        int databyte = 0;
-                        bool IsOrder = false;
+                        int DataBitsCount = 0;
+                        bool Result = false;
                         // The Y field is decoded with its own format string and byte order,
                         // independent of X.
-                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_Y_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_Y_All), ref databyte, ref IsOrder);
-                        m_Data_Y = GetFinalData(datavalue, databyte, GetArrayCoeff("Y", AP_Can), AP_Can.m_Coeff_K_Y, AP_Can.m_Coeff_M_Y, AP_Can.m_CoeffEnabledType_Y, ref IsOrder);
+                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_Y_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_Y_All), ref DataBitsCount, ref Result);
+                        m_Data_Y = GetFinalData(datavalue, DataBitsCount, GetArrayCoeff("Y", AP_Can), AP_Can.m_Coeff_K_Y, AP_Can.m_Coeff_M_Y, AP_Can.m_CoeffEnabledType_Y, ref Result);
                         m_RawPackageStr_Y = DalriDor_API.ConvertHexArray2HexStr(tempdatabyte, true);
                         m_IsContainData_Y = true;
                     }
@@ -368,10 +368,10 @@ namespace DalriDor
                         byte[] tempdatabyte = new byte[DataLen];
                         System.Array.Copy(arraybyte, CurIndex, tempdatabyte, 0, DataLen);
 
-                        int databyte = 0;
-                        bool IsOrder = false;
-                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_Z_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_Z_All), ref databyte, ref IsOrder);
-                        m_Data_Z = GetFinalData(datavalue, databyte, GetArrayCoeff("Z", AP_Can), AP_Can.m_Coeff_K_Z, AP_Can.m_Coeff_M_Z, AP_Can.m_CoeffEnabledType_Z, ref IsOrder);
+                        int DataBitsCount = 0;
+                        bool Result = false;
+                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_Z_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_Z_All), ref DataBitsCount, ref Result);
+                        m_Data_Z = GetFinalData(datavalue, DataBitsCount, GetArrayCoeff("Z", AP_Can), AP_Can.m_Coeff_K_Z, AP_Can.m_Coeff_M_Z, AP_Can.m_CoeffEnabledType_Z, ref Result);
                         m_RawPackageStr_Z = DalriDor_API.ConvertHexArray2HexStr(tempdatabyte, true);
                         m_IsContainData_Z = true;
                     }
@@ -404,10 +404,10 @@ namespace DalriDor
                         byte[] tempdatabyte = new byte[DataLen];
                         System.Array.Copy(arraybyte, CurIndex, tempdatabyte, 0, DataLen);
 
-                        int databyte = 0;
-                        bool IsOrder = false;
-                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_T_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_T_All), ref databyte, ref IsOrder);
-                        m_Data_T = GetFinalData(datavalue, databyte, GetArrayCoeff("T", AP_Can), AP_Can.m_Coeff_K_T, AP_Can.m_Coeff_M_T, AP_Can.m_CoeffEnabledType_T, ref IsOrder);
+                        int DataBitsCount = 0;
+                        bool Result = false;
+                        object datavalue = MinoLin.MinoLin_API.GetGalralix_Data(AP_Can.m_DataFormatTypeStr_T_All, tempdatabyte, GetDataOrder(AP_Can.m_DataAnalysis_Order_T_All), ref DataBitsCount, ref Result);
+                        m_Data_T = GetFinalData(datavalue, DataBitsCount, GetArrayCoeff("T", AP_Can), AP_Can.m_Coeff_K_T, AP_Can.m_Coeff_M_T, AP_Can.m_CoeffEnabledType_T, ref Result);
                         m_RawPackageStr_T = DalriDor_API.ConvertHexArray2HexStr(tempdatabyte, true);
                         m_IsContainData_T = true;
                     }

@@ -64,8 +64,8 @@ namespace EvdaTo
                 m_TimerDelay.Change(System.Threading.Timeout.Infinite, m_Interval_TimerDelay);
                 m_IsThreadExited=false;
                 //启动线程
-                Thread tread = new Thread(new ThreadStart(OnThreadWaiting));
-                tread.Start();
+                Thread thread = new Thread(new ThreadStart(OnThreadWaiting));
+                thread.Start();
              
                 return true;
             }
