@@ -68,7 +68,6 @@ namespace MinoLin
             // A new list is built on each call, so lists returned earlier are not changed. The
             // order is fixed: signed kinds, then unsigned kinds, then text and array kinds.
             m_Galralix_DataAnalysis_MothodsName = new List<string>();
-            m_Galralix_DataAnalysis_MothodsName.Clear();
 
             m_Galralix_DataAnalysis_MothodsName.Add(m_Galralix_MothodsName_Int8);
             m_Galralix_DataAnalysis_MothodsName.Add(m_Galralix_MothodsName_Int16);
@@ -197,7 +196,7 @@ namespace MinoLin
             // ArrayOrder holds indexes into ArrayData, and its first entry picks the most
             // significant byte. For example, order {1,0} on {0x12,0x34} gives 0x3412. An index of
             // 2 or more throws IndexOutOfRangeException instead of setting Result to false.
-            Int16 Data = (Int16)((ArrayData[(int)ArrayOrder[0]] << 8) | (ArrayData[(int)ArrayOrder[1]]));
+            Int16 Data = (Int16)((ArrayData[ArrayOrder[0]] << 8) | (ArrayData[ArrayOrder[1]]));
             Result = true;
             return Data;
         }
@@ -264,7 +263,7 @@ namespace MinoLin
 
             // The same index rule applies as in the Int16 version: ArrayOrder[0] is the most
             // significant byte, and every entry must be 0 to 3.
-            Int32 Data = (((ArrayData[(int)ArrayOrder[0]] << 8 | ArrayData[(int)ArrayOrder[1]]) << 8) | ArrayData[(int)ArrayOrder[2]]) << 8 | ArrayData[(int)ArrayOrder[3]];
+            Int32 Data = (((ArrayData[ArrayOrder[0]] << 8 | ArrayData[ArrayOrder[1]]) << 8) | ArrayData[ArrayOrder[2]]) << 8 | ArrayData[ArrayOrder[3]];
             Result = true;
             return Data;
         }
@@ -280,13 +279,13 @@ namespace MinoLin
             // Each byte is widened to ulong before shifting so that no bits are lost past 32, and
             // the final cast reinterprets bit 63 as the sign. Every ArrayOrder entry must be 0 to
             // 7.
-            Int64 Data = (Int64)(((((((((((((ulong)ArrayData[(int)ArrayOrder[0]] << 8 | (ulong)ArrayData[(int)ArrayOrder[1]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[2]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[3]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[4]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[5]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[6]]) << 8
-                | (ulong)ArrayData[(int)ArrayOrder[7]]);
+            Int64 Data = (Int64)(((((((((((((ulong)ArrayData[ArrayOrder[0]] << 8 | (ulong)ArrayData[ArrayOrder[1]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[2]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[3]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[4]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[5]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[6]]) << 8
+                | (ulong)ArrayData[ArrayOrder[7]]);
 
             Result = true;
             return Data;
@@ -309,9 +308,9 @@ namespace MinoLin
             Data[3] = ArrayData[3];
 
 
-            float Singl = System.BitConverter.ToSingle(Data, 0);
+            float FloatData = System.BitConverter.ToSingle(Data, 0);
             Result = true;
-            return Singl;
+            return FloatData;
         }
 
         public static Single GetGalralix_FloatCDAB(byte[] ArrayData, ref bool Result)
@@ -329,9 +328,9 @@ namespace MinoLin
             Data[3] = ArrayData[1];
 
 
-            float Singl = System.BitConverter.ToSingle(Data, 0);
+            float FloatData = System.BitConverter.ToSingle(Data, 0);
             Result = true;
-            return Singl;
+            return FloatData;
         }
 
         public static Single GetGalralix_FloatBADC(byte[] ArrayData, ref bool Result)
@@ -347,9 +346,9 @@ namespace MinoLin
             Data[2] = ArrayData[3];
             Data[3] = ArrayData[2];
 
-            float Singl = System.BitConverter.ToSingle(Data, 0);
+            float FloatData = System.BitConverter.ToSingle(Data, 0);
             Result = true;
-            return Singl;
+            return FloatData;
         }
 
         public static Single GetGalralix_FloatDCBA(byte[] ArrayData, ref bool Result)
@@ -365,9 +364,9 @@ namespace MinoLin
             Data[2] = ArrayData[1];
             Data[3] = ArrayData[0];
 
-            float Singl = System.BitConverter.ToSingle(Data, 0);
+            float FloatData = System.BitConverter.ToSingle(Data, 0);
             Result = true;
-            return Singl;
+            return FloatData;
         }
 
         public static Single GetGalralix_Float_ByOrder(byte[] ArrayData, ref bool Result, byte[] ArrayOrder)
@@ -382,15 +381,15 @@ namespace MinoLin
             // treats as the lowest byte on a little-endian machine. The same order array therefore
             // does not place bytes the same way here as in GetGalralix_Int32_ByOrder.
             byte[] Data = new byte[4];
-            Data[0] = ArrayData[(int)ArrayOrder[0]];
-            Data[1] = ArrayData[(int)ArrayOrder[1]];
-            Data[2] = ArrayData[(int)ArrayOrder[2]];
-            Data[3] = ArrayData[(int)ArrayOrder[3]];
+            Data[0] = ArrayData[ArrayOrder[0]];
+            Data[1] = ArrayData[ArrayOrder[1]];
+            Data[2] = ArrayData[ArrayOrder[2]];
+            Data[3] = ArrayData[ArrayOrder[3]];
 
 
-            float Singl = System.BitConverter.ToSingle(Data, 0);
+            float FloatData = System.BitConverter.ToSingle(Data, 0);
             Result = true;
-            return Singl;
+            return FloatData;
         }
 
         public static Double GetGalralix_Doublel_ByOrder(byte[] ArrayData, ref bool Result, byte[] ArrayOrder)
@@ -403,19 +402,19 @@ namespace MinoLin
             // ArrayOrder[i] selects the source byte for position i, and BitConverter then reads
             // the buffer in machine order.
             byte[] Data = new byte[8];
-            Data[0] = ArrayData[(int)ArrayOrder[0]];
-            Data[1] = ArrayData[(int)ArrayOrder[1]];
-            Data[2] = ArrayData[(int)ArrayOrder[2]];
-            Data[3] = ArrayData[(int)ArrayOrder[3]];
-            Data[4] = ArrayData[(int)ArrayOrder[4]];
-            Data[5] = ArrayData[(int)ArrayOrder[5]];
-            Data[6] = ArrayData[(int)ArrayOrder[6]];
-            Data[7] = ArrayData[(int)ArrayOrder[7]];
+            Data[0] = ArrayData[ArrayOrder[0]];
+            Data[1] = ArrayData[ArrayOrder[1]];
+            Data[2] = ArrayData[ArrayOrder[2]];
+            Data[3] = ArrayData[ArrayOrder[3]];
+            Data[4] = ArrayData[ArrayOrder[4]];
+            Data[5] = ArrayData[ArrayOrder[5]];
+            Data[6] = ArrayData[ArrayOrder[6]];
+            Data[7] = ArrayData[ArrayOrder[7]];
 
-            double Dach = System.BitConverter.ToDouble(Data, 0);
+            double DoubleData = System.BitConverter.ToDouble(Data, 0);
 
             Result = true;
-            return Dach;
+            return DoubleData;
         }
 
         public static UInt16 GetGalralix_Int16AB_UnSigned(byte[] ArrayData, ref bool Result)
@@ -454,7 +453,7 @@ namespace MinoLin
                 return 0;
             }
 
-            UInt16 Data = (ushort)((ArrayData[(int)ArrayOrder[0]] << 8) | (ArrayData[(int)ArrayOrder[1]]));
+            UInt16 Data = (ushort)((ArrayData[ArrayOrder[0]] << 8) | (ArrayData[ArrayOrder[1]]));
             Result = true;
             return Data;
         }
@@ -518,10 +517,10 @@ namespace MinoLin
             }
 
             // ArrayOrder[0] picks the most significant byte, and every entry must be 0 to 3.
-            UInt32 Data = (UInt32)((((ArrayData[(int)ArrayOrder[0]] << 8
-                | ArrayData[(int)ArrayOrder[1]]) << 8)
-                | ArrayData[(int)ArrayOrder[2]]) << 8)
-                | ArrayData[(int)ArrayOrder[3]];
+            UInt32 Data = (UInt32)((((ArrayData[ArrayOrder[0]] << 8
+                | ArrayData[ArrayOrder[1]]) << 8)
+                | ArrayData[ArrayOrder[2]]) << 8)
+                | ArrayData[ArrayOrder[3]];
             Result = true;
             return Data;
         }
@@ -535,16 +534,16 @@ namespace MinoLin
             }
 
             // Each byte is widened to ulong before shifting so that the upper 32 bits are kept.
-            UInt64 Data = ((((((((((((ulong)ArrayData[(int)ArrayOrder[0]] << 8 | (ulong)ArrayData[(int)ArrayOrder[1]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[2]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[3]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[4]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[5]]) << 8)
-                | (ulong)ArrayData[(int)ArrayOrder[6]]) << 8
-                | (ulong)ArrayData[(int)ArrayOrder[7]];
+            UInt64 Data = ((((((((((((ulong)ArrayData[ArrayOrder[0]] << 8 | (ulong)ArrayData[ArrayOrder[1]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[2]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[3]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[4]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[5]]) << 8)
+                | (ulong)ArrayData[ArrayOrder[6]]) << 8
+                | (ulong)ArrayData[ArrayOrder[7]];
 
             Result = true;
-            return (UInt64)Data;
+            return Data;
         }
 
 
@@ -627,75 +626,75 @@ namespace MinoLin
         {
             // Result comes from the inner call. On a length mismatch the inner value is 0, so the
             // method returns 0 * k.
-            Int32 Data = (Int32)GetGalralix_Int32ABCD(ArrayData, ref Result);
+            Int32 Data = GetGalralix_Int32ABCD(ArrayData, ref Result);
             return (Single)((Single)Data * k);
         }
 
         public static Single GetGalralix_Int32CDAB_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Int32 Data = (Int32)GetGalralix_Int32CDAB(ArrayData, ref Result);
+            Int32 Data = GetGalralix_Int32CDAB(ArrayData, ref Result);
             return (Single)((Single)Data * k);
         }
 
         public static Single GetGalralix_Int32BADC_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Int32 Data = (Int32)GetGalralix_Int32BADC(ArrayData, ref Result);
+            Int32 Data = GetGalralix_Int32BADC(ArrayData, ref Result);
             return (Single)((Single)Data * k);
         }
 
         public static Single GetGalralix_Int32DCBA_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Int32 Data = (Int32)GetGalralix_Int32DCBA(ArrayData, ref Result);
+            Int32 Data = GetGalralix_Int32DCBA(ArrayData, ref Result);
             return (Single)((Single)Data * k);
         }
 
         public static Single GetGalralix_Int32_ByOrder_Multip_ByK(byte[] ArrayData, ref bool Result, byte[] ArrayOrder, Single k)
         {
-            Int32 Data = (Int32)GetGalralix_Int32_ByOrder(ArrayData, ref Result, ArrayOrder);
+            Int32 Data = GetGalralix_Int32_ByOrder(ArrayData, ref Result, ArrayOrder);
             return (Single)((Single)Data * k);
         }
 
         public static Double GetGalralix_Int64_ByOrder_Multip_ByK(byte[] ArrayData, ref bool Result, byte[] ArrayOrder, Single k)
         {
-            Int64 Data = (Int64)GetGalralix_Int64_ByOrder(ArrayData, ref Result, ArrayOrder);
+            Int64 Data = GetGalralix_Int64_ByOrder(ArrayData, ref Result, ArrayOrder);
             return (Double)((Double)Data * (Double)k);
         }
 
         public static Single GetGalralix_FloatABCD_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
             // The multiplication runs in double and is narrowed back to Single only at the end.
-            Single Data = (Single)GetGalralix_FloatABCD(ArrayData, ref Result);
+            Single Data = GetGalralix_FloatABCD(ArrayData, ref Result);
             return (Single)((Double)Data * k);
         }
 
         public static Single GetGalralix_FloatCDAB_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Single Data = (Single)GetGalralix_FloatCDAB(ArrayData, ref Result);
+            Single Data = GetGalralix_FloatCDAB(ArrayData, ref Result);
             return (Single)((Double)Data * k);
         }
 
         public static Single GetGalralix_FloatBADC_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Single Data = (Single)GetGalralix_FloatBADC(ArrayData, ref Result);
+            Single Data = GetGalralix_FloatBADC(ArrayData, ref Result);
             return (Single)((Double)Data * k);
         }
 
         public static Single GetGalralix_FloatDCBA_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)
         {
-            Single Data = (Single)GetGalralix_FloatDCBA(ArrayData, ref Result);
+            Single Data = GetGalralix_FloatDCBA(ArrayData, ref Result);
             return (Single)((Double)Data * k);
         }
 
         public static Single GetGalralix_Float_ByOrder_Multip_ByK(byte[] ArrayData, ref bool Result, byte[] ArrayOrder, Single k)
         {
-            Single Data = (Single)GetGalralix_Float_ByOrder(ArrayData, ref Result, ArrayOrder);
-            return (Single)((Single)Data * k);
+            Single Data = GetGalralix_Float_ByOrder(ArrayData, ref Result, ArrayOrder);
+            return (Single)(Data * k);
         }
 
         public static Double GetGalralix_Doublel_ByOrder_Multip_ByK(byte[] ArrayData, ref bool Result, byte[] ArrayOrder, Single k)
         {
-            Double Data = (Double)GetGalralix_Doublel_ByOrder(ArrayData, ref Result, ArrayOrder);
-            return (Double)((Double)Data * k);
+            Double Data = GetGalralix_Doublel_ByOrder(ArrayData, ref Result, ArrayOrder);
+            return (Double)(Data * k);
         }
 
         public static Single GetGalralix_Int16AB_UnSigned_Multip_ByK(byte[] ArrayData, ref bool Result, Single k)

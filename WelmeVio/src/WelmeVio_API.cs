@@ -52,7 +52,6 @@ namespace WelmeVio
             // A new list is built on every call, so the static field always refers to the latest
             // copy.
             m_Galralix_DataCalculate_MothodsName = new List<string>();
-            m_Galralix_DataCalculate_MothodsName.Clear();
             m_Galralix_DataCalculate_MothodsName.Add(m_Galralix_MothodsName_Value_ByK);       //"Value*k"
             m_Galralix_DataCalculate_MothodsName.Add(m_Galralix_MothodsName_SSXXYYYY_ByK);    //"SSXXYYYY*k(常XX.YYYY)"
             m_Galralix_DataCalculate_MothodsName.Add(m_Galralix_MothodsName_BitPower_ByK);    //"(a*A+b*B+c*C+d*D)*k"
@@ -162,13 +161,13 @@ namespace WelmeVio
 
             int ArrayCoeff_Length;
             float CoeffA;
-            float CoeffB;
-            float CoeffC;
             float CoeffD;
+            float CoeffC;
+            float CoeffB;
             CoeffA = 1.0f;
-            CoeffD = 1.0f;
-            CoeffC = 1.0f;
             CoeffB = 1.0f;
+            CoeffC = 1.0f;
+            CoeffD = 1.0f;
             // A coefficient array shorter than four leaves the remaining weights at 1.0, and an
             // empty array gives the plain sum of the four elements.
             ArrayCoeff_Length = ArrayCoeff.Length;
@@ -179,7 +178,7 @@ namespace WelmeVio
 
             if (ArrayCoeff_Length > 1)
             {
-                CoeffD = ArrayCoeff[1];
+                CoeffB = ArrayCoeff[1];
             }
 
             if (ArrayCoeff_Length > 2)
@@ -189,14 +188,14 @@ namespace WelmeVio
 
             if (ArrayCoeff_Length > 3)
             {
-                CoeffB = ArrayCoeff[3];
+                CoeffD = ArrayCoeff[3];
             }
 
             // Each coefficient multiplies the byte at its own index, so ArrayCoeff[1] scales
             // element 1. For example, bytes 01 23 3C 00 are 1, 35, 60 and 0; with coefficients
             // {100, 1, 0.01, 0.0001} they give 100 + 35 + 0.6 + 0 = 135.6, which is then
             // multiplied by k.
-            double tempData =((float)ArrayOriginalData[1] * (double)CoeffD) +((float)ArrayOriginalData[0] * (double)CoeffA) +((float)ArrayOriginalData[2] * (double)CoeffC) +((float)ArrayOriginalData[3] * (double)CoeffB);
+            double tempData =((float)ArrayOriginalData[1] * (double)CoeffB) +((float)ArrayOriginalData[0] * (double)CoeffA) +((float)ArrayOriginalData[2] * (double)CoeffC) +((float)ArrayOriginalData[3] * (double)CoeffD);
             Result = true;
             return k * tempData;
         }
@@ -213,14 +212,14 @@ namespace WelmeVio
             int ArrayCoeff_Length;
             byte FirstByte;
             float CoeffA;
-            float CoeffC;
             float CoeffD;
-            float LowA;
+            float CoeffC;
+            float CoeffB;
             double Symbol;
             CoeffA = 1.0f;
-            LowA = 1.0f;
-            CoeffD = 1.0f;
+            CoeffB = 1.0f;
             CoeffC = 1.0f;
+            CoeffD = 1.0f;
             ArrayCoeff_Length = ArrayCoeff.Length;
             if (ArrayCoeff_Length > 0)
             {
@@ -229,17 +228,17 @@ namespace WelmeVio
 
             if (ArrayCoeff_Length > 1)
             {
-                LowA = ArrayCoeff[1];
+                CoeffB = ArrayCoeff[1];
             }
 
             if (ArrayCoeff_Length > 2)
             {
-                CoeffD = ArrayCoeff[2];
+                CoeffC = ArrayCoeff[2];
             }
 
             if (ArrayCoeff_Length > 3)
             {
-                CoeffC = ArrayCoeff[3];
+                CoeffD = ArrayCoeff[3];
             }
 
             // Convert.ToByte throws OverflowException for values outside 0..255, so element 0 must
@@ -256,7 +255,7 @@ namespace WelmeVio
             // ArrayCoeff[0] weights the low nibble of element 0, and ArrayCoeff[1..3] weight
             // elements 1..3. For example, 10 0C 62 05 with {100, 1, 0.01, 0.001} gives 0*100 +
             // 12*1 + 98*0.01 + 5*0.001 = 12.985, and the set high nibble turns it into -12.985.
-            double tempData =(((float)ArrayOriginalData[1] * (double)LowA) +((FirstByte & 0x0F) * (double)CoeffA) +((float)ArrayOriginalData[2] * (double)CoeffD) +((float)ArrayOriginalData[3] * (double)CoeffC)) * Symbol;
+            double tempData =(((float)ArrayOriginalData[1] * (double)CoeffB) +((FirstByte & 0x0F) * (double)CoeffA) +((float)ArrayOriginalData[2] * (double)CoeffC) +((float)ArrayOriginalData[3] * (double)CoeffD)) * Symbol;
             Result = true;
             return k * tempData;
         }
@@ -347,7 +346,6 @@ namespace WelmeVio
             // A fresh list is returned on each call, and index i describes the method at index i
             // of GetGalralix_DataCalculate_MothodsName.
             m_List_Galralix_DataCalculate_MothodsRange = new List<string>();
-            m_List_Galralix_DataCalculate_MothodsRange.Clear();
 
             // Entry 0 is for the Value*k method, which applies to any data format other than
             // ASCII, BCD and ByteArray.
@@ -366,7 +364,6 @@ namespace WelmeVio
         public static List<string> GetGalralix_DataCalculate_MothodsExplain()
         {
             m_List_Galralix_DataCalculate_MothodsExplain = new List<string>();
-            m_List_Galralix_DataCalculate_MothodsExplain.Clear();
 
             m_List_Galralix_DataCalculate_MothodsExplain.Add("Data = 将数据包直接进行数据转换；");
             m_List_Galralix_DataCalculate_MothodsExplain.Add("Data = 按照BCD编码进行解析；\r\n(其中SS为符号位[00正，10负]，XX为二位整数，YYYY为四位小数)");
@@ -383,7 +380,6 @@ namespace WelmeVio
         public static List<string> GetGalralix_DataCalculate_MothodsExample()
         {
             m_List_Galralix_DataCalculate_MothodsExample = new List<string>();
-            m_List_Galralix_DataCalculate_MothodsExample.Clear();
 
             m_List_Galralix_DataCalculate_MothodsExample.Add("数据包：00 00 CD CC\r\n转换值：52684");
             m_List_Galralix_DataCalculate_MothodsExample.Add("数据包：10 02 51 32\r\n转换值：-2.5132");
