@@ -540,8 +540,8 @@ namespace Cat1Config
         private void OnBtnRead_ModuleVersion(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadModuleVersion);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadModuleVersion);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadModuleVersion;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadModuleVersion;
             // This read uses AckCheckType_StatusAndRst with a second expected string in
             // m_Str_RxCmd2, unlike the single-string type 2 used by the setting commands. Both
             // strings are assigned before the send.
@@ -552,8 +552,8 @@ namespace Cat1Config
         private void OnBtnRead_IMEI(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadIMEI);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadIMEI);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadIMEI;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadIMEI;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadIMEI);
         }
@@ -561,8 +561,8 @@ namespace Cat1Config
         private void OnBtnRead_SIM(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadSIM);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadSIM);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadSIM;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadSIM;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadSIM);
         }
@@ -570,8 +570,8 @@ namespace Cat1Config
         private void OnBtnRead_IMSI(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadIMSI);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadIMSI);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadIMSI;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadIMSI;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadIMSI);
         }
@@ -579,8 +579,8 @@ namespace Cat1Config
         private void OnBtnRead_CSQ(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadCSQ);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadCSQ);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadCSQ;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadCSQ;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadCSQ);
         }
@@ -588,8 +588,8 @@ namespace Cat1Config
         private void OnBtnRead_CGATT(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadCGATT);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadCGATT);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadCGATT;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadCGATT;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadCGATT);
         }
@@ -597,8 +597,8 @@ namespace Cat1Config
         private void OnBtnRead_COPS_Current(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadCOPS_Current);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadCOPS_Current);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadCOPS_Current;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadCOPS_Current;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadCOPS_Current);
         }
@@ -606,8 +606,8 @@ namespace Cat1Config
         private void OnBtnRead_COPS_All(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadCOPS_All);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadCOPS_All);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadCOPS_All;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadCOPS_All;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadCOPS_All);
         }
@@ -615,8 +615,8 @@ namespace Cat1Config
         private void OnBtnRead_NetworkTime(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_ReadNetworkTime);
-            m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_ReadNetworkTime);
+            m_Str_RxCmd = DeviceCmd.RxCmd_ReadNetworkTime;
+            m_Str_RxCmd2 = DeviceCmd.RxCmd2_ReadNetworkTime;
             m_AckCheckType = AckCheckType_StatusAndRst;
             SendCmdToProduct(DeviceCmd.TxCmd_ReadNetworkTime);
         }
@@ -627,14 +627,14 @@ namespace Cat1Config
             if (CbBMountType.SelectedIndex == 0)
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetMountType_H);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetMountType_H;
                 m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetMountType_H);
             }
             else
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetMountType_V);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetMountType_V;
                 m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetMountType_V);
             }
@@ -664,7 +664,7 @@ namespace Cat1Config
             m_IsNeedCheckAck = true;
             // The command takes no parameter, so string.Format returns the expected reply
             // unchanged.
-            m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetGotoSleep);
+            m_Str_RxCmd = DeviceCmd.RxCmd_SetGotoSleep;
             m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetGotoSleep);
         }
@@ -685,14 +685,14 @@ namespace Cat1Config
             if (CbBModulePower.SelectedIndex == 0)
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetModulePower_On);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetModulePower_On;
                 m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetModulePower_On);
             }
             else
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetModulePower_Off);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetModulePower_Off;
                 m_AckCheckType = AckCheckType_Rst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetModulePower_Off);
             }
@@ -705,16 +705,16 @@ namespace Cat1Config
             if (CbBFeedback.SelectedIndex == 0)
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetFeedback_On);
-                m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_SetFeedback_On);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetFeedback_On;
+                m_Str_RxCmd2 = DeviceCmd.RxCmd2_SetFeedback_On;
                 m_AckCheckType = AckCheckType_StatusAndRst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetFeedback_On);
             }
             else
             {
                 m_IsNeedCheckAck = true;
-                m_Str_RxCmd = string.Format(DeviceCmd.RxCmd_SetFeedback_Off);
-                m_Str_RxCmd2 = string.Format(DeviceCmd.RxCmd2_SetFeedback_Off);
+                m_Str_RxCmd = DeviceCmd.RxCmd_SetFeedback_Off;
+                m_Str_RxCmd2 = DeviceCmd.RxCmd2_SetFeedback_Off;
                 m_AckCheckType = AckCheckType_StatusAndRst;
                 SendCmdToProduct(DeviceCmd.TxCmd_SetFeedback_Off);
             }
