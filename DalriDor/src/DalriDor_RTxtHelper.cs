@@ -455,7 +455,7 @@ namespace DalriDor
             DalriDor_ComInforMsg DalriDor_ComInfor;
             int Index_End;
 
-            DalriDor_ComInforMsg var_ComInfor_Old;
+            DalriDor_ComInforMsg ComInfor_Item;
 
             string MsgStr = null;
             int MsgStrType = DalriDor_MsgStrType.MsgStrType_Null;
@@ -500,30 +500,30 @@ namespace DalriDor
                                         // yet. The first new entry starts the run.
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
-                                            MsgStr_Joined = var_ComInfor_Old.m_DataStr;
-                                            MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                            MsgStr_Joined = ComInfor_Item.m_DataStr;
+                                            MsgStrType = ComInfor_Item.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
                                             // Same type: the text joins the current run. A
                                             // different type writes out the run so far in its
                                             // colour and starts a new run.
-                                            if (MsgStrType == var_ComInfor_Old.m_DataStrType)
+                                            if (MsgStrType == ComInfor_Item.m_DataStrType)
                                             {
-                                                MsgStr_Joined += var_ComInfor_Old.m_DataStr;
+                                                MsgStr_Joined += ComInfor_Item.m_DataStr;
                                             }
                                             else
                                             {
                                                 AppendText2RTxt(MsgStr_Joined, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[Index];
+                                                ComInfor_Item = m_Array_ComInfor[Index];
 
-                                                MsgStr_Joined = var_ComInfor_Old.m_DataStr;
-                                                MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                                MsgStr_Joined = ComInfor_Item.m_DataStr;
+                                                MsgStrType = ComInfor_Item.m_DataStrType;
                                             }
                                         }
                                     }
@@ -560,27 +560,27 @@ namespace DalriDor
 
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
-                                            MsgStr = var_ComInfor_Old.m_DataStr;
-                                            MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                            MsgStr = ComInfor_Item.m_DataStr;
+                                            MsgStrType = ComInfor_Item.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
-                                            if (MsgStrType == var_ComInfor_Old.m_DataStrType)
+                                            if (MsgStrType == ComInfor_Item.m_DataStrType)
                                             {
-                                                MsgStr += var_ComInfor_Old.m_DataStr;
+                                                MsgStr += ComInfor_Item.m_DataStr;
                                             }
                                             else
                                             {
                                                 AppendText2RTxt(MsgStr, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[Index];
+                                                ComInfor_Item = m_Array_ComInfor[Index];
 
-                                                MsgStr = var_ComInfor_Old.m_DataStr;
-                                                MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                                MsgStr = ComInfor_Item.m_DataStr;
+                                                MsgStrType = ComInfor_Item.m_DataStrType;
                                             }
                                         }
                                     }
@@ -608,27 +608,27 @@ namespace DalriDor
 
                                         if (MsgStrType == DalriDor_MsgStrType.MsgStrType_Null)
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
-                                            MsgStr = var_ComInfor_Old.m_DataStr;
-                                            MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                            MsgStr = ComInfor_Item.m_DataStr;
+                                            MsgStrType = ComInfor_Item.m_DataStrType;
                                         }
                                         else
                                         {
-                                            var_ComInfor_Old = m_Array_ComInfor[Index];
+                                            ComInfor_Item = m_Array_ComInfor[Index];
 
-                                            if (MsgStrType == var_ComInfor_Old.m_DataStrType)
+                                            if (MsgStrType == ComInfor_Item.m_DataStrType)
                                             {
-                                                MsgStr += var_ComInfor_Old.m_DataStr;
+                                                MsgStr += ComInfor_Item.m_DataStr;
                                             }
                                             else
                                             {
                                                 AppendText2RTxt(MsgStr, MsgStrType);
 
-                                                var_ComInfor_Old = m_Array_ComInfor[Index];
+                                                ComInfor_Item = m_Array_ComInfor[Index];
 
-                                                MsgStr = var_ComInfor_Old.m_DataStr;
-                                                MsgStrType = var_ComInfor_Old.m_DataStrType;
+                                                MsgStr = ComInfor_Item.m_DataStr;
+                                                MsgStrType = ComInfor_Item.m_DataStrType;
                                             }
                                         }
                                     }
@@ -644,9 +644,9 @@ namespace DalriDor
                         }
                     }
                 }
-                catch (Exception EE_Exception_OK)
+                catch (Exception EE_Exception)
                 {
-                    Debug.WriteLine("OnTimer_AddText2Control Error：" + EE_Exception_OK.ToString());
+                    Debug.WriteLine("OnTimer_AddText2Control Error：" + EE_Exception.ToString());
                 }
             }
         } //----------
