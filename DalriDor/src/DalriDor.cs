@@ -870,10 +870,9 @@ namespace DalriDor
             // SThread_DRType_Buff switches it to the ring buffer.
             m_DataReturnType = DalriDor_DataReturnType.SThread_DRType_Delegate;
 
-            TimerCallback tcb = OnTimerDelay;
             // A due time of Timeout.Infinite creates the timer stopped. It fires only after Change gives a due
             // time.
-            m_TimerDelay = new System.Threading.Timer(tcb, null, System.Threading.Timeout.Infinite, 5000);
+            m_TimerDelay = new System.Threading.Timer(OnTimerDelay, null, System.Threading.Timeout.Infinite, 5000);
 
             m_DataSendType_CMD = DalriDor_DataSendType.SThread_DSType_Hex;//设置指令发送方式
             // Payloads start as empty string and empty array, so they are never null before the
@@ -963,9 +962,7 @@ namespace DalriDor
                     }//失败
                     else
                     {
-                        string tipInfor = "串口打开成功！";
-
-                        Send_TipInfor_ToParent(tipInfor, DalriDor_TipInforType.TipInforType_Normal);
+                        Send_TipInfor_ToParent("串口打开成功！", DalriDor_TipInforType.TipInforType_Normal);
                         return true;
                     }//成功
 
@@ -1017,9 +1014,7 @@ namespace DalriDor
                     }//失败
                     else
                     {
-                        string tipInfor = "串口关闭成功！";
-
-                        Send_TipInfor_ToParent(tipInfor, DalriDor_TipInforType.TipInforType_Normal);
+                        Send_TipInfor_ToParent("串口关闭成功！", DalriDor_TipInforType.TipInforType_Normal);
                         return true;
                     }//成功
 

@@ -3423,14 +3423,14 @@ namespace DalriDor
                 // before the first tick overwrites them.
                 m_Msg_ForTimer = ErrorMSG;
                 m_MsgBoxType_ForTimer = MsgBoxType;
-                System.Windows.Forms.Timer tem_T;
+                System.Windows.Forms.Timer Timer_ShowMsg;
                 // A new Forms timer is made on every call. It ticks on the thread that owns the
                 // message loop, so this must be called from the UI thread.
-                tem_T = new System.Windows.Forms.Timer();
-                tem_T.Interval = ShowDelay;
-                tem_T.Tick += new System.EventHandler(OnTimer_ShowMsg);
-                tem_T.Stop();
-                tem_T.Start();
+                Timer_ShowMsg = new System.Windows.Forms.Timer();
+                Timer_ShowMsg.Interval = ShowDelay;
+                Timer_ShowMsg.Tick += new System.EventHandler(OnTimer_ShowMsg);
+                Timer_ShowMsg.Stop();
+                Timer_ShowMsg.Start();
             }
         }
 
@@ -3452,10 +3452,10 @@ namespace DalriDor
         /// </summary>
         private static void OnTimer_ShowMsg(object sender, EventArgs e)
         {
-            System.Windows.Forms.Timer tem_T;
-            tem_T = ((System.Windows.Forms.Timer)(sender));
-            tem_T.Stop();
-            tem_T.Dispose();
+            System.Windows.Forms.Timer Timer_ShowMsg;
+            Timer_ShowMsg = ((System.Windows.Forms.Timer)(sender));
+            Timer_ShowMsg.Stop();
+            Timer_ShowMsg.Dispose();
             string tem_Title;
             if ((m_MsgBoxType_ForTimer == DalriDor_MsgBoxType.MsgBoxType_Error))
             {

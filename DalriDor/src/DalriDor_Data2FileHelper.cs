@@ -650,10 +650,9 @@ namespace DalriDor
                 string ErrMsg = "文件流尚未初始化，为nullptr！";
                 m_Galralix_LastError = ErrMsg;
 
-                String TipStr = ErrMsg;
                 if (m_Event_Data2FileMsgTip != null)
                 {
-                    m_Event_Data2FileMsgTip(TipStr, false);
+                    m_Event_Data2FileMsgTip(ErrMsg, false);
                 }
             }
         }

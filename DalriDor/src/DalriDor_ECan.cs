@@ -418,12 +418,12 @@ namespace DalriDor
         [return: MarshalAs(UnmanagedType.U1)]
         public bool OpenDevice(string DeviceTypeStr, string BaudRateStr)
         {
-            int ind_dt, ind_br;
-            ind_dt = m_ListStr_DeviceType.IndexOf(DeviceTypeStr.Trim());
-            ind_br = m_ListStr_BaudRate.IndexOf(BaudRateStr.Trim());
-            if (ind_dt < 0)
+            int Index_DeviceType, Index_BaudRate;
+            Index_DeviceType = m_ListStr_DeviceType.IndexOf(DeviceTypeStr.Trim());
+            Index_BaudRate = m_ListStr_BaudRate.IndexOf(BaudRateStr.Trim());
+            if (Index_DeviceType < 0)
             {
-                if (ind_br < 0)
+                if (Index_BaudRate < 0)
                 {
                     Send_TipInfor_ToParent("DeviceType And BaudRate Set Error~!", DalriDor_TipInforType.TipInforType_Error);
                     return false ;
@@ -436,30 +436,30 @@ namespace DalriDor
             }
             else
             {
-                if (ind_br < 0)
+                if (Index_BaudRate < 0)
                 {
                     Send_TipInfor_ToParent("BaudRate Set Error~!", DalriDor_TipInforType.TipInforType_Error);
                     return false ;
                 }
                 else
                 {
-                    return OpenDevice(ind_dt, ind_br);
+                    return OpenDevice(Index_DeviceType, Index_BaudRate);
                 }
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool OpenDevice(string BaudRateStr)
         {
-            int ind_br;
-            ind_br = m_ListStr_BaudRate.IndexOf(BaudRateStr.Trim());
-            if (ind_br < 0)
+            int Index_BaudRate;
+            Index_BaudRate = m_ListStr_BaudRate.IndexOf(BaudRateStr.Trim());
+            if (Index_BaudRate < 0)
             {
                 Send_TipInfor_ToParent("BaudRate Set Error~!", DalriDor_TipInforType.TipInforType_Error);
                 return false ;
             }
             else
             {
-                return OpenDevice(0, ind_br);
+                return OpenDevice(0, Index_BaudRate);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]

@@ -123,9 +123,9 @@ namespace DalriDor
             int i;
             //--------------------------//
             string[] PortNameStrs = SerialPort.GetPortNames();
-            int L3 = PortNameStrs.Length;
+            int PortCount = PortNameStrs.Length;
             //--------------------------//
-            if(L3 > 0)
+            if(PortCount > 0)
             {
                 // Ports are added in the order GetPortNames returns them. No sorting is done.
                 for (i = 0; i < PortNameStrs.Length; i++)
@@ -140,11 +140,9 @@ namespace DalriDor
                 // valid.
                 for (i = 0; i < 5; i++)
                 {
-                    int Ti = i + 1;
                     // Example in Chinese: "COM3(不存在)". A caller reading the selected port text
                     // gets this whole string, not a bare port name.
-                    string TStr = string.Format("COM{0}({1})", Ti, m_Tips_SP_NotExistCondition);
-                    UCbBParam.Items.Add(TStr);
+                    UCbBParam.Items.Add(string.Format("COM{0}({1})", i + 1, m_Tips_SP_NotExistCondition));
                 }
             } 
             //--------------------------//
@@ -551,10 +549,10 @@ namespace DalriDor
                 // The text is trimmed first. Empty text, a minus sign, digits invalid for FromBase
                 // or a value above uint.MaxValue all throw, and end in the catch below. FromBase
                 // must be 2, 8, 10 or 16, or Convert throws as well.
-                uint ilessThan = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
-                // Passing this check means ilessThan >= Min, so uint.MaxValue itself passes even
+                uint iResult = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
+                // Passing this check means iResult >= Min, so uint.MaxValue itself passes even
                 // though the summary writes the upper end as open.
-                if (ilessThan < Min)
+                if (iResult < Min)
                 {
                     // ValueName is joined to the format string before string.Format runs, so
                     // braces inside ValueName would be read as placeholders. Example: ValueName
@@ -601,8 +599,8 @@ namespace DalriDor
             {
                 // Same check as above, but the error is put on a check box. The check box only
                 // takes focus, because the check box SetError does not select any text.
-                uint ilessThan = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     SetError(EProvider, ShowMsgControl, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
                     return false;
@@ -642,8 +640,8 @@ namespace DalriDor
             try
             {
                 // Same check again, with the error marked on a second rich text box.
-                uint ilessThan = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     SetError(EProvider, ShowMsgControl, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
                     return false;
@@ -724,9 +722,9 @@ namespace DalriDor
             //-----------------------------//
             try
             {
-                uint ilessThan = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
+                uint iResult = Convert.ToUInt32(URTxtParam.Text.Trim(), FromBase);
                 // Only the lower bound is checked. The upper limit is whatever uint can hold.
-                if (ilessThan < Min)
+                if (iResult < Min)
                 {
                     //数据范围:确认Error
                     SetError(EProvider, URTxtParam, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
@@ -916,8 +914,8 @@ namespace DalriDor
             {
                 // UITextBox counterpart of the rich-text-box checks above. Apart from the control
                 // types it parses, compares and reports in the same way.
-                uint ilessThan = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     SetError(EProvider, ShowMsgControl, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
                     return false;
@@ -956,8 +954,8 @@ namespace DalriDor
             //-----------------------------//
             try
             {
-                uint ilessThan = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     SetError(EProvider, ShowMsgControl, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
                     return false;
@@ -996,8 +994,8 @@ namespace DalriDor
             //-----------------------------//
             try
             {
-                uint ilessThan = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     SetError(EProvider, ShowMsgControl, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
                     return false;
@@ -1075,8 +1073,8 @@ namespace DalriDor
             //-----------------------------//
             try
             {
-                uint ilessThan = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
-                if (ilessThan < Min)
+                uint iResult = Convert.ToUInt32(UTxtParam.Text.Trim(), FromBase);
+                if (iResult < Min)
                 {
                     //数据范围:确认Error
                     SetError(EProvider, UTxtParam, string.Format(ValueName + m_Tips_InputError_LessThan, Min));
@@ -1545,7 +1543,6 @@ namespace DalriDor
         public static bool IsHexStr(string DataStr)
         {
             string DataStrItem = null;
-            Exception exitem = null;
             //--------------------------//
             if (m_LanType == DalriDor.Galralix_LanguageType.Language_Null)
             {
@@ -1563,7 +1560,7 @@ namespace DalriDor
                 }
                 catch (Exception ex)
                 {
-                    exitem = ex; Debug.WriteLine("\r\n" + "Error：" + exitem.ToString() + "\r\n");
+                    Debug.WriteLine("\r\n" + "Error：" + ex.ToString() + "\r\n");
                     return false;
                 }
             }
@@ -3832,11 +3829,9 @@ namespace DalriDor
                 LoadTipStr(DalriDor.Galralix_LanguageType.Language_CH);
             }
             //-----------------------------//
-            Color col1 = Color.FromArgb(48, 48, 48);
-            TextBoxParam.ForeReadOnlyColor = col1;
+            TextBoxParam.ForeReadOnlyColor = DalriDor_Color.Galralix_TextColor_Black;
 
-            Color c3 = Color.FromArgb(80, 160, 255);
-            TextBoxParam.RectReadOnlyColor = c3;
+            TextBoxParam.RectReadOnlyColor = DalriDor_Color.Galralix_Rect_Blue;
             TextBoxParam.ReadOnly = IsReadOnly;
         }
         #endregion

@@ -970,10 +970,10 @@ namespace DalriDor
             m_STPrItem_Power_Switch.m_ListStr_Data.Add("0");
             m_STPrItem_Power_Switch.m_ListStr_Data.Add("1");
 
-            string str_Debuf1 = "";
-            if (ListDataStr[0].Equals("0")) str_Debuf1 = "关闭";
-            else str_Debuf1 = "开启";
-            m_STPrItem_Power_Switch.m_ListStr_Data.Add(string.Format("电源输出：") + str_Debuf1);
+            string StateStr = "";
+            if (ListDataStr[0].Equals("0")) StateStr = "关闭";
+            else StateStr = "开启";
+            m_STPrItem_Power_Switch.m_ListStr_Data.Add(string.Format("电源输出：") + StateStr);
             m_STPrItem_Power_Switch.m_ListStr_Data.Add("0");
 
             m_STPrItem_Power_Switch.m_ListStr_Data.Add(ListDataStr[0]);
@@ -1046,10 +1046,10 @@ namespace DalriDor
             m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add("0");
             m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add("1");
 
-            string str_Debuf1 = "";
-            if (ListDataStr[0].Equals("0")) str_Debuf1 = "关闭";
-            else str_Debuf1 = "开启";
-            m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add(string.Format("数据监测：") + str_Debuf1);
+            string StateStr = "";
+            if (ListDataStr[0].Equals("0")) StateStr = "关闭";
+            else StateStr = "开启";
+            m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add(string.Format("数据监测：") + StateStr);
             m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add("0");
 
             m_STPrItem_SPI_PCNF_Monitor_Switch.m_ListStr_Data.Add(ListDataStr[0]);
@@ -1091,10 +1091,10 @@ namespace DalriDor
             m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add("0");
             m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add("1");
 
-            string str_Debuf1 = "";
-            if (ListDataStr[0].Equals("0")) str_Debuf1 = "停止";
-            else str_Debuf1 = "开始";
-            m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add(string.Format("数据连续读取：") + str_Debuf1);
+            string StateStr = "";
+            if (ListDataStr[0].Equals("0")) StateStr = "停止";
+            else StateStr = "开始";
+            m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add(string.Format("数据连续读取：") + StateStr);
             m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add("0");
 
             m_STPrItem_SPI_PCNF_ProReadParam_RealData.m_ListStr_Data.Add(ListDataStr[0]);
