@@ -647,7 +647,8 @@ namespace DalriDor
             if (m_Started_SendThread == true)
             {
                 m_Started_SendThread = false;//停止发送线程运行
-                // A due time of Timeout.Infinite keeps the delay timer from firing while the thread winds down.
+                // A due time of Timeout.Infinite keeps the delay timer from firing while the thread
+                // winds down.
                 m_TimerDelay.Change(System.Threading.Timeout.Infinite, 5000);//核心防假死
                 System.Threading.Thread.Sleep(100);
                 // The 100 ms sleep and the 100 ms Join limit the wait on the calling thread to
@@ -870,8 +871,8 @@ namespace DalriDor
             // SThread_DRType_Buff switches it to the ring buffer.
             m_DataReturnType = DalriDor_DataReturnType.SThread_DRType_Delegate;
 
-            // A due time of Timeout.Infinite creates the timer stopped. It fires only after Change gives a due
-            // time.
+            // A due time of Timeout.Infinite creates the timer stopped. It fires only after Change
+            // gives a due time.
             m_TimerDelay = new System.Threading.Timer(OnTimerDelay, null, System.Threading.Timeout.Infinite, 5000);
 
             m_DataSendType_CMD = DalriDor_DataSendType.SThread_DSType_Hex;//设置指令发送方式
