@@ -662,8 +662,8 @@ namespace Cat1Config
         private void OnBtnSet_GotoSleep(object sender, EventArgs e)
         {
             m_IsNeedCheckAck = true;
-            // The command takes no parameter, so string.Format returns the expected reply
-            // unchanged.
+            // The command takes no parameter, so the expected reply is used as it is, with no
+            // placeholder to fill.
             m_Str_RxCmd = DeviceCmd.RxCmd_SetGotoSleep;
             m_AckCheckType = AckCheckType_Rst;
             SendCmdToProduct(DeviceCmd.TxCmd_SetGotoSleep);

@@ -304,8 +304,8 @@ namespace DalriDor
         /// </summary>
         public void StartRun()
         {
-            // When both are called through this pair, the split mode used at start has to match
-            // the mode used at stop, so that the split timer gets stopped.
+            // StopRun stops the split timer in either mode, so the split mode may change between
+            // the start and the stop of this pair.
             if (m_IsNeedFileSplit)
             {
                 StartDataSave_BySplit();
