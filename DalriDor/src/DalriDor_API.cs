@@ -1038,86 +1038,13 @@ namespace DalriDor
         /// <returns>返回值 -- 线性度；</returns>
         public static float GetLinearity_ByOffset(List<float> ListAngle_Data, List<float> ListAngle_Stand, float Offset, int ListCount)
         {
-            double SumX;
-            double SumY;
-            double SumXX;
-            double SumXY;
-            double Denominator;
-            double B;
-            double K;
-            List<double> ListResidual;
-            double tem_D_Temp61;
-            double MaxResidual_Abs;
-            double DataMax;
-            double DataMin;
-            double Span;
-            float tem_LinearlyOut;
-            SumX = 0;
-            SumY = 0;
-            SumXX = 0;
-            SumXY = 0;
-            tem_LinearlyOut = 0;
             // The Offset is subtracted from the caller's ListAngle_Data in place. The list passed
             // in is changed, and calling this twice on the same list subtracts the offset twice.
             for (int i = 0; (i < ListCount); i++)
             {
                 ListAngle_Data[i] = Convert.ToSingle(((double)ListAngle_Data[i] - Offset));
             }
-            // 最小二乘法求 斜率K 与 截距B；
-            for (int i = 0; (i < ListCount); i++)
-            {
-                SumX = (ListAngle_Stand[i] + SumX);
-                SumY = (ListAngle_Data[i] + SumY);
-                SumXX = ((float)((double)ListAngle_Stand[i] * ListAngle_Stand[i]) + SumXX);
-                SumXY = ((ListAngle_Stand[i] * (double)ListAngle_Data[i]) + SumXY);
-            }
-            Denominator = ((ListCount * SumXX) - (SumX * SumX));
-            K = ((ListCount * SumXY) - (SumY * SumX));
-            if ((Denominator != 0))
-            {
-                K = (K / Denominator);
-            }
-            B = ((SumXX * SumY) - (SumXY * SumX));
-            if ((Denominator != 0))
-            {
-                B = (B / Denominator);
-            }
-            ListResidual = new List<double>();
-            for (int i = 0; (i < ListCount); i++)
-            {
-                ListResidual.Add(((ListAngle_Stand[i] * K) + B));
-            }
-            for (int i = 0; (i < ListCount); i++)
-            {
-                tem_D_Temp61 = ListAngle_Data[i];
-                ListResidual[i] = (tem_D_Temp61 - ListResidual[i]);
-            }
-            DataMax = ListAngle_Data[0];
-            DataMin = ListAngle_Data[0];
-            MaxResidual_Abs = Math.Abs(ListResidual[0]);
-            tem_D_Temp61 = ListResidual[0];
-            for (int i = 0; (i < ListCount); i++)
-            {
-                if ((ListAngle_Data[i] >= DataMax))
-                {
-                    DataMax = ListAngle_Data[i];
-                }
-                if ((ListAngle_Data[i] <= DataMin))
-                {
-                    DataMin = ListAngle_Data[i];
-                }
-                if ((Math.Abs(ListResidual[i]) >= MaxResidual_Abs))
-                {
-                    MaxResidual_Abs = Math.Abs(ListResidual[i]);
-                    tem_D_Temp61 = ListResidual[i];
-                }
-            }
-            Span = (DataMax - DataMin);
-            if ((Span != 0))
-            {
-                tem_LinearlyOut = Convert.ToSingle(((tem_D_Temp61 * 100) / Span));
-            }
-            return tem_LinearlyOut;
+            return GetLinearity(ListAngle_Data, ListAngle_Stand, ListCount);
         }
 
         /// <summary>
