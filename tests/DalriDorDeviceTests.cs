@@ -93,6 +93,11 @@ public class DalriDorDeviceTests
             DalriDor_PB600_MT652x.ReadRegister(Port, "1", "03", Data, ref Rst, Msg, 64, 8);
             Assert.Equal(0, Rst);
             Assert.Equal("40", Data.ToString());
+            StringBuilder ChipId = new StringBuilder(8), UserId = new StringBuilder(8);
+            DalriDor_PB600_MT652x.WriteRegister(Port, "1", "11", "7E", ref Rst, Msg, 64);
+            DalriDor_PB600_MT652x.ReadID(Port, "1", ChipId, UserId, ref Rst, Msg, 64, 8, 8);
+            Assert.Equal(0, Rst);
+            Assert.Equal("007E", UserId.ToString());
             DalriDor_PB600_MT652x.ReadAngle(Port, "1", ref Angle, ref Rst, Msg, 64);
             Assert.Equal(0, Rst);
             Assert.Equal(90.0, Angle, 3);
